@@ -7,10 +7,10 @@ namespace NORSADEX.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="CUSTOMER_ORGANIZATION")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="CUSTOMER_ORGANIZATION")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class CUSTOMER_ORGANIZATION : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CUSTOMER_ORGANIZATION : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -30,7 +30,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid CUO_GUID_CUS
         {
@@ -44,7 +44,7 @@ namespace NORSADEX.Web.Models
                 {
                     OnCUO_GUID_CUSChanging(value);
                     ReportPropertyChanging("CUO_GUID_CUS");
-                    _CUO_GUID_CUS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CUO_GUID_CUS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CUO_GUID_CUS");
                     OnCUO_GUID_CUSChanged();
                 }
@@ -57,7 +57,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CUO_ID_ORG
         {
@@ -71,7 +71,7 @@ namespace NORSADEX.Web.Models
                 {
                     OnCUO_ID_ORGChanging(value);
                     ReportPropertyChanging("CUO_ID_ORG");
-                    _CUO_ID_ORG = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CUO_ID_ORG = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CUO_ID_ORG");
                     OnCUO_ID_ORGChanged();
                 }
@@ -84,7 +84,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CUO_EXID_CUS
         {
@@ -96,7 +96,7 @@ namespace NORSADEX.Web.Models
             {
                 OnCUO_EXID_CUSChanging(value);
                 ReportPropertyChanging("CUO_EXID_CUS");
-                _CUO_EXID_CUS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CUO_EXID_CUS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CUO_EXID_CUS");
                 OnCUO_EXID_CUSChanged();
             }
@@ -113,7 +113,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -121,11 +121,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER").Value = value;
             }
         }
         /// <summary>
@@ -133,17 +133,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<CUSTOMER> CUSTOMERReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<CUSTOMER> CUSTOMERReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_ORGANIZATION__CUSTOMER", "CUSTOMER", value);
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -159,11 +159,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION").Value = value;
             }
         }
         /// <summary>
@@ -171,17 +171,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<ORGANIZATION> ORGANIZATIONReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ORGANIZATION> ORGANIZATIONReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ORGANIZATION>("privazo_Model.FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ORGANIZATION>("privazo_Model.FK_CUSTOMER_ORGANIZATION__ORGANIZATION", "ORGANIZATION", value);
                 }
             }
         }

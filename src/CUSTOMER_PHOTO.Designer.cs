@@ -7,10 +7,10 @@ namespace NORSADEX.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="CUSTOMER_PHOTO")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="CUSTOMER_PHOTO")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class CUSTOMER_PHOTO : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CUSTOMER_PHOTO : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PHC_GUID
         {
@@ -46,7 +46,7 @@ namespace NORSADEX.Web.Models
                 {
                     OnPHC_GUIDChanging(value);
                     ReportPropertyChanging("PHC_GUID");
-                    _PHC_GUID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PHC_GUID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PHC_GUID");
                     OnPHC_GUIDChanged();
                 }
@@ -59,7 +59,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PHC_GUID_CUS
         {
@@ -71,7 +71,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPHC_GUID_CUSChanging(value);
                 ReportPropertyChanging("PHC_GUID_CUS");
-                _PHC_GUID_CUS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PHC_GUID_CUS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PHC_GUID_CUS");
                 OnPHC_GUID_CUSChanged();
             }
@@ -83,7 +83,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PHC_PHOTO
         {
@@ -95,7 +95,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPHC_PHOTOChanging(value);
                 ReportPropertyChanging("PHC_PHOTO");
-                _PHC_PHOTO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PHC_PHOTO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PHC_PHOTO");
                 OnPHC_PHOTOChanged();
             }
@@ -107,7 +107,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PHC_DEFAULT
         {
@@ -119,7 +119,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPHC_DEFAULTChanging(value);
                 ReportPropertyChanging("PHC_DEFAULT");
-                _PHC_DEFAULT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PHC_DEFAULT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PHC_DEFAULT");
                 OnPHC_DEFAULTChanged();
             }
@@ -131,7 +131,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime PHC_CREATE_DATE
         {
@@ -143,7 +143,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPHC_CREATE_DATEChanging(value);
                 ReportPropertyChanging("PHC_CREATE_DATE");
-                _PHC_CREATE_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PHC_CREATE_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PHC_CREATE_DATE");
                 OnPHC_CREATE_DATEChanged();
             }
@@ -155,7 +155,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PHC_NOTE
         {
@@ -167,7 +167,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPHC_NOTEChanging(value);
                 ReportPropertyChanging("PHC_NOTE");
-                _PHC_NOTE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PHC_NOTE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PHC_NOTE");
                 OnPHC_NOTEChanged();
             }
@@ -184,7 +184,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -192,11 +192,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER").Value = value;
             }
         }
         /// <summary>
@@ -204,17 +204,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<CUSTOMER> CUSTOMERReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<CUSTOMER> CUSTOMERReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_PHOTO__CUSTOMER", "CUSTOMER", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace NORSADEX.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="CUSTOMER_RELATION")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="CUSTOMER_RELATION")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class CUSTOMER_RELATION : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CUSTOMER_RELATION : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid CUR_GUID
         {
@@ -46,7 +46,7 @@ namespace NORSADEX.Web.Models
                 {
                     OnCUR_GUIDChanging(value);
                     ReportPropertyChanging("CUR_GUID");
-                    _CUR_GUID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CUR_GUID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CUR_GUID");
                     OnCUR_GUIDChanged();
                 }
@@ -59,7 +59,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid CUR_GUID_CUS1
         {
@@ -71,7 +71,7 @@ namespace NORSADEX.Web.Models
             {
                 OnCUR_GUID_CUS1Changing(value);
                 ReportPropertyChanging("CUR_GUID_CUS1");
-                _CUR_GUID_CUS1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CUR_GUID_CUS1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CUR_GUID_CUS1");
                 OnCUR_GUID_CUS1Changed();
             }
@@ -83,7 +83,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid CUR_GUID_CUS2
         {
@@ -95,7 +95,7 @@ namespace NORSADEX.Web.Models
             {
                 OnCUR_GUID_CUS2Changing(value);
                 ReportPropertyChanging("CUR_GUID_CUS2");
-                _CUR_GUID_CUS2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CUR_GUID_CUS2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CUR_GUID_CUS2");
                 OnCUR_GUID_CUS2Changed();
             }
@@ -107,7 +107,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CUR_TYPE
         {
@@ -119,7 +119,7 @@ namespace NORSADEX.Web.Models
             {
                 OnCUR_TYPEChanging(value);
                 ReportPropertyChanging("CUR_TYPE");
-                _CUR_TYPE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CUR_TYPE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CUR_TYPE");
                 OnCUR_TYPEChanged();
             }
@@ -136,7 +136,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -144,11 +144,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER").Value = value;
             }
         }
         /// <summary>
@@ -156,17 +156,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<CUSTOMER> CUSTOMERReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<CUSTOMER> CUSTOMERReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER1", "CUSTOMER", value);
                 }
             }
         }
@@ -174,7 +174,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -182,11 +182,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER").Value = value;
             }
         }
         /// <summary>
@@ -194,17 +194,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<CUSTOMER> CUSTOMER1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<CUSTOMER> CUSTOMER1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMER>("privazo_Model.FK_CUSTOMER_RELATION__CUSTOMER2", "CUSTOMER", value);
                 }
             }
         }

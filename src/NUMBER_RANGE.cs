@@ -1,14 +1,14 @@
 namespace NORSADEX.Web.Models
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.ComponentModel;
     
     [Serializable()]
     [DataContract(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="NUMBER_RANGE")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="NUMBER_RANGE")]
     public partial class NUMBER_RANGE : EntityObject
     {
         /// <summary>

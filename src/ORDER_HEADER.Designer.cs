@@ -5,8 +5,8 @@ namespace NORSADEX.Web.Models {
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="ORDER_HEADER")]
-    public class ORDER_HEADER : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="ORDER_HEADER")]
+    public class ORDER_HEADER : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         private global::System.Guid _ORD_GUID;
         private global::System.Guid _ORD_GUID_TASK;
         private global::System.String _ORD_NUMBER;
@@ -49,7 +49,7 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid ORD_GUID {
             get {
                 return this._ORD_GUID;
@@ -57,7 +57,7 @@ namespace NORSADEX.Web.Models {
             set {
                 if (this._ORD_GUID != value) {
                     this.ReportPropertyChanging("ORD_GUID");
-                    this._ORD_GUID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ORD_GUID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ORD_GUID");
                 }
             }
@@ -68,14 +68,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid ORD_GUID_TASK {
             get {
                 return this._ORD_GUID_TASK;
             }
             set {
                 this.ReportPropertyChanging("ORD_GUID_TASK");
-                this._ORD_GUID_TASK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_GUID_TASK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_GUID_TASK");
             }
         }
@@ -83,14 +83,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ORD_NUMBER {
             get {
                 return this._ORD_NUMBER;
             }
             set {
                 this.ReportPropertyChanging("ORD_NUMBER");
-                this._ORD_NUMBER = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ORD_NUMBER = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ORD_NUMBER");
             }
         }
@@ -98,14 +98,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 ORD_ID_PAYMENT {
             get {
                 return this._ORD_ID_PAYMENT;
             }
             set {
                 this.ReportPropertyChanging("ORD_ID_PAYMENT");
-                this._ORD_ID_PAYMENT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_ID_PAYMENT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_ID_PAYMENT");
             }
         }
@@ -113,14 +113,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal ORD_TOTAL_NET {
             get {
                 return this._ORD_TOTAL_NET;
             }
             set {
                 this.ReportPropertyChanging("ORD_TOTAL_NET");
-                this._ORD_TOTAL_NET = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_TOTAL_NET = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_TOTAL_NET");
             }
         }
@@ -128,14 +128,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal ORD_TOTAL_GROSS {
             get {
                 return this._ORD_TOTAL_GROSS;
             }
             set {
                 this.ReportPropertyChanging("ORD_TOTAL_GROSS");
-                this._ORD_TOTAL_GROSS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_TOTAL_GROSS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_TOTAL_GROSS");
             }
         }
@@ -143,14 +143,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> ORD_REALIZATION_DATE {
             get {
                 return this._ORD_REALIZATION_DATE;
             }
             set {
                 this.ReportPropertyChanging("ORD_REALIZATION_DATE");
-                this._ORD_REALIZATION_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_REALIZATION_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_REALIZATION_DATE");
             }
         }
@@ -158,14 +158,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Guid> ORD_GUID_DISTRIBUTOR {
             get {
                 return this._ORD_GUID_DISTRIBUTOR;
             }
             set {
                 this.ReportPropertyChanging("ORD_GUID_DISTRIBUTOR");
-                this._ORD_GUID_DISTRIBUTOR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_GUID_DISTRIBUTOR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_GUID_DISTRIBUTOR");
             }
         }
@@ -173,14 +173,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid ORD_GUID_BILL_ADDRESS {
             get {
                 return this._ORD_GUID_BILL_ADDRESS;
             }
             set {
                 this.ReportPropertyChanging("ORD_GUID_BILL_ADDRESS");
-                this._ORD_GUID_BILL_ADDRESS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_GUID_BILL_ADDRESS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_GUID_BILL_ADDRESS");
             }
         }
@@ -188,14 +188,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid ORD_GUID_SHIP_ADDRESS {
             get {
                 return this._ORD_GUID_SHIP_ADDRESS;
             }
             set {
                 this.ReportPropertyChanging("ORD_GUID_SHIP_ADDRESS");
-                this._ORD_GUID_SHIP_ADDRESS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_GUID_SHIP_ADDRESS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_GUID_SHIP_ADDRESS");
             }
         }
@@ -203,14 +203,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ORD_ID_SHIP_METHOD {
             get {
                 return this._ORD_ID_SHIP_METHOD;
             }
             set {
                 this.ReportPropertyChanging("ORD_ID_SHIP_METHOD");
-                this._ORD_ID_SHIP_METHOD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_ID_SHIP_METHOD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_ID_SHIP_METHOD");
             }
         }
@@ -218,14 +218,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ORD_ID_PRIORITY {
             get {
                 return this._ORD_ID_PRIORITY;
             }
             set {
                 this.ReportPropertyChanging("ORD_ID_PRIORITY");
-                this._ORD_ID_PRIORITY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_ID_PRIORITY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_ID_PRIORITY");
             }
         }
@@ -233,14 +233,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ORD_ID_STATUS {
             get {
                 return this._ORD_ID_STATUS;
             }
             set {
                 this.ReportPropertyChanging("ORD_ID_STATUS");
-                this._ORD_ID_STATUS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ORD_ID_STATUS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORD_ID_STATUS");
             }
         }
@@ -248,14 +248,14 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ORD_NOTE {
             get {
                 return this._ORD_NOTE;
             }
             set {
                 this.ReportPropertyChanging("ORD_NOTE");
-                this._ORD_NOTE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ORD_NOTE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ORD_NOTE");
             }
         }
@@ -266,15 +266,15 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::NORSADEX.Web.Models.ADDRESS ADDRESS {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS").Value = value;
             }
         }
         /// <summary>
@@ -282,13 +282,13 @@ namespace NORSADEX.Web.Models {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.ADDRESS> ADDRESSReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.ADDRESS> ADDRESSReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_BILL", "ADDRESS", value);
                 }
             }
         }
@@ -296,15 +296,15 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::NORSADEX.Web.Models.ADDRESS ADDRESS1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS").Value = value;
             }
         }
         /// <summary>
@@ -312,13 +312,13 @@ namespace NORSADEX.Web.Models {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.ADDRESS> ADDRESS1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.ADDRESS> ADDRESS1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.ADDRESS>("privazo_Model.FK_ORDER_HEADER__ADDRESS_SHIP", "ADDRESS", value);
                 }
             }
         }
@@ -326,15 +326,15 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__CUSTOMER", "CUSTOMER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__CUSTOMER", "CUSTOMER")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::NORSADEX.Web.Models.CUSTOMER CUSTOMER {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.CUSTOMER>("privazo_Model.FK_ORDER_HEADER__CUSTOMER", "CUSTOMER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.CUSTOMER>("privazo_Model.FK_ORDER_HEADER__CUSTOMER", "CUSTOMER").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.CUSTOMER>("privazo_Model.FK_ORDER_HEADER__CUSTOMER", "CUSTOMER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.CUSTOMER>("privazo_Model.FK_ORDER_HEADER__CUSTOMER", "CUSTOMER").Value = value;
             }
         }
         /// <summary>
@@ -342,13 +342,13 @@ namespace NORSADEX.Web.Models {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.CUSTOMER> CUSTOMERReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.CUSTOMER> CUSTOMERReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.CUSTOMER>("privazo_Model.FK_ORDER_HEADER__CUSTOMER", "CUSTOMER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.CUSTOMER>("privazo_Model.FK_ORDER_HEADER__CUSTOMER", "CUSTOMER");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.CUSTOMER>("privazo_Model.FK_ORDER_HEADER__CUSTOMER", "CUSTOMER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.CUSTOMER>("privazo_Model.FK_ORDER_HEADER__CUSTOMER", "CUSTOMER", value);
                 }
             }
         }
@@ -356,15 +356,15 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::NORSADEX.Web.Models.DICTIONARY DICTIONARY {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY").Value = value;
             }
         }
         /// <summary>
@@ -372,13 +372,13 @@ namespace NORSADEX.Web.Models {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.DICTIONARY> DICTIONARYReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.DICTIONARY> DICTIONARYReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PAYMENT", "DICTIONARY", value);
                 }
             }
         }
@@ -386,15 +386,15 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::NORSADEX.Web.Models.DICTIONARY DICTIONARY1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY").Value = value;
             }
         }
         /// <summary>
@@ -402,13 +402,13 @@ namespace NORSADEX.Web.Models {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.DICTIONARY> DICTIONARY1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.DICTIONARY> DICTIONARY1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_PRIORITY", "DICTIONARY", value);
                 }
             }
         }
@@ -416,15 +416,15 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::NORSADEX.Web.Models.DICTIONARY DICTIONARY2 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY").Value = value;
             }
         }
         /// <summary>
@@ -432,13 +432,13 @@ namespace NORSADEX.Web.Models {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.DICTIONARY> DICTIONARY2Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.DICTIONARY> DICTIONARY2Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_SHIP", "DICTIONARY", value);
                 }
             }
         }
@@ -446,15 +446,15 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::NORSADEX.Web.Models.DICTIONARY DICTIONARY3 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY").Value = value;
             }
         }
         /// <summary>
@@ -462,13 +462,13 @@ namespace NORSADEX.Web.Models {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.DICTIONARY> DICTIONARY3Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.DICTIONARY> DICTIONARY3Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.DICTIONARY>("privazo_Model.FK_ORDER_HEADER__DICTIONARY_STATUS", "DICTIONARY", value);
                 }
             }
         }
@@ -476,16 +476,16 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_DETAIL__ORDER_HEADER", "ORDER_DETAIL")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_DETAIL__ORDER_HEADER", "ORDER_DETAIL")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.ORDER_DETAIL> ORDER_DETAIL {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.ORDER_DETAIL> ORDER_DETAIL {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.ORDER_DETAIL>("privazo_Model.FK_ORDER_DETAIL__ORDER_HEADER", "ORDER_DETAIL");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.ORDER_DETAIL>("privazo_Model.FK_ORDER_DETAIL__ORDER_HEADER", "ORDER_DETAIL");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.ORDER_DETAIL>("privazo_Model.FK_ORDER_DETAIL__ORDER_HEADER", "ORDER_DETAIL", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.ORDER_DETAIL>("privazo_Model.FK_ORDER_DETAIL__ORDER_HEADER", "ORDER_DETAIL", value);
                 }
             }
         }
@@ -493,15 +493,15 @@ namespace NORSADEX.Web.Models {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__TASK_DEFINITION", "TASK")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_HEADER__TASK_DEFINITION", "TASK")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::NORSADEX.Web.Models.TASK TASK {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.TASK>("privazo_Model.FK_ORDER_HEADER__TASK_DEFINITION", "TASK").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.TASK>("privazo_Model.FK_ORDER_HEADER__TASK_DEFINITION", "TASK").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.TASK>("privazo_Model.FK_ORDER_HEADER__TASK_DEFINITION", "TASK").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.TASK>("privazo_Model.FK_ORDER_HEADER__TASK_DEFINITION", "TASK").Value = value;
             }
         }
         /// <summary>
@@ -509,13 +509,13 @@ namespace NORSADEX.Web.Models {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.TASK> TASKReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.TASK> TASKReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.TASK>("privazo_Model.FK_ORDER_HEADER__TASK_DEFINITION", "TASK");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.TASK>("privazo_Model.FK_ORDER_HEADER__TASK_DEFINITION", "TASK");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.TASK>("privazo_Model.FK_ORDER_HEADER__TASK_DEFINITION", "TASK", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.TASK>("privazo_Model.FK_ORDER_HEADER__TASK_DEFINITION", "TASK", value);
                 }
             }
         }

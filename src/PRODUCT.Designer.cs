@@ -5,10 +5,10 @@ namespace NORSADEX.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="PRODUCT")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="PRODUCT")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class PRODUCT : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class PRODUCT : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -62,7 +62,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_ID
         {
@@ -76,7 +76,7 @@ namespace NORSADEX.Web.Models
                 {
                     OnPRO_IDChanging(value);
                     ReportPropertyChanging("PRO_ID");
-                    _PRO_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PRO_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PRO_ID");
                     OnPRO_IDChanged();
                 }
@@ -89,7 +89,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> PRO_ID_PARENT
         {
@@ -101,7 +101,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_ID_PARENTChanging(value);
                 ReportPropertyChanging("PRO_ID_PARENT");
-                _PRO_ID_PARENT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_ID_PARENT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_ID_PARENT");
                 OnPRO_ID_PARENTChanged();
             }
@@ -113,7 +113,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> PRO_ID_GROUP
         {
@@ -125,7 +125,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_ID_GROUPChanging(value);
                 ReportPropertyChanging("PRO_ID_GROUP");
-                _PRO_ID_GROUP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_ID_GROUP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_ID_GROUP");
                 OnPRO_ID_GROUPChanged();
             }
@@ -137,7 +137,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRO_LIST_NAME
         {
@@ -149,7 +149,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_LIST_NAMEChanging(value);
                 ReportPropertyChanging("PRO_LIST_NAME");
-                _PRO_LIST_NAME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PRO_LIST_NAME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PRO_LIST_NAME");
                 OnPRO_LIST_NAMEChanged();
             }
@@ -161,7 +161,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRO_NAME
         {
@@ -173,7 +173,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_NAMEChanging(value);
                 ReportPropertyChanging("PRO_NAME");
-                _PRO_NAME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PRO_NAME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PRO_NAME");
                 OnPRO_NAMEChanged();
             }
@@ -185,7 +185,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PRO_LIST_PRICE_NET
         {
@@ -197,7 +197,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_LIST_PRICE_NETChanging(value);
                 ReportPropertyChanging("PRO_LIST_PRICE_NET");
-                _PRO_LIST_PRICE_NET = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_LIST_PRICE_NET = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_LIST_PRICE_NET");
                 OnPRO_LIST_PRICE_NETChanged();
             }
@@ -209,7 +209,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PRO_LIST_PRICE_GROSS
         {
@@ -221,7 +221,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_LIST_PRICE_GROSSChanging(value);
                 ReportPropertyChanging("PRO_LIST_PRICE_GROSS");
-                _PRO_LIST_PRICE_GROSS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_LIST_PRICE_GROSS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_LIST_PRICE_GROSS");
                 OnPRO_LIST_PRICE_GROSSChanged();
             }
@@ -233,7 +233,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRO_BASE_UNIT
         {
@@ -245,7 +245,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_BASE_UNITChanging(value);
                 ReportPropertyChanging("PRO_BASE_UNIT");
-                _PRO_BASE_UNIT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PRO_BASE_UNIT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PRO_BASE_UNIT");
                 OnPRO_BASE_UNITChanged();
             }
@@ -257,7 +257,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRO_TRANSACTION_UNIT
         {
@@ -269,7 +269,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_TRANSACTION_UNITChanging(value);
                 ReportPropertyChanging("PRO_TRANSACTION_UNIT");
-                _PRO_TRANSACTION_UNIT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PRO_TRANSACTION_UNIT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PRO_TRANSACTION_UNIT");
                 OnPRO_TRANSACTION_UNITChanged();
             }
@@ -281,7 +281,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PRO_TRANSATION_RATIO
         {
@@ -293,7 +293,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_TRANSATION_RATIOChanging(value);
                 ReportPropertyChanging("PRO_TRANSATION_RATIO");
-                _PRO_TRANSATION_RATIO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_TRANSATION_RATIO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_TRANSATION_RATIO");
                 OnPRO_TRANSATION_RATIOChanged();
             }
@@ -305,7 +305,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_TAP_INCREMENT_TRANS_UNIT
         {
@@ -317,7 +317,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_TAP_INCREMENT_TRANS_UNITChanging(value);
                 ReportPropertyChanging("PRO_TAP_INCREMENT_TRANS_UNIT");
-                _PRO_TAP_INCREMENT_TRANS_UNIT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_TAP_INCREMENT_TRANS_UNIT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_TAP_INCREMENT_TRANS_UNIT");
                 OnPRO_TAP_INCREMENT_TRANS_UNITChanged();
             }
@@ -329,7 +329,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRO_REPORT_UNIT
         {
@@ -341,7 +341,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_REPORT_UNITChanging(value);
                 ReportPropertyChanging("PRO_REPORT_UNIT");
-                _PRO_REPORT_UNIT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PRO_REPORT_UNIT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PRO_REPORT_UNIT");
                 OnPRO_REPORT_UNITChanged();
             }
@@ -353,7 +353,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PRO_REPORT_RATIO
         {
@@ -365,7 +365,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_REPORT_RATIOChanging(value);
                 ReportPropertyChanging("PRO_REPORT_RATIO");
-                _PRO_REPORT_RATIO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_REPORT_RATIO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_REPORT_RATIO");
                 OnPRO_REPORT_RATIOChanged();
             }
@@ -377,7 +377,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRO_PICTURE_SMALL
         {
@@ -389,7 +389,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_PICTURE_SMALLChanging(value);
                 ReportPropertyChanging("PRO_PICTURE_SMALL");
-                _PRO_PICTURE_SMALL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRO_PICTURE_SMALL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRO_PICTURE_SMALL");
                 OnPRO_PICTURE_SMALLChanged();
             }
@@ -401,7 +401,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRO_PICTURE_BIG
         {
@@ -413,7 +413,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_PICTURE_BIGChanging(value);
                 ReportPropertyChanging("PRO_PICTURE_BIG");
-                _PRO_PICTURE_BIG = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRO_PICTURE_BIG = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRO_PICTURE_BIG");
                 OnPRO_PICTURE_BIGChanged();
             }
@@ -425,7 +425,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_ACTIVE
         {
@@ -437,7 +437,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_ACTIVEChanging(value);
                 ReportPropertyChanging("PRO_ACTIVE");
-                _PRO_ACTIVE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_ACTIVE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_ACTIVE");
                 OnPRO_ACTIVEChanged();
             }
@@ -449,7 +449,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_SAFETY_STOCK_LEVEL
         {
@@ -461,7 +461,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_SAFETY_STOCK_LEVELChanging(value);
                 ReportPropertyChanging("PRO_SAFETY_STOCK_LEVEL");
-                _PRO_SAFETY_STOCK_LEVEL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_SAFETY_STOCK_LEVEL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_SAFETY_STOCK_LEVEL");
                 OnPRO_SAFETY_STOCK_LEVELChanged();
             }
@@ -473,7 +473,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_IS_SET
         {
@@ -485,7 +485,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_IS_SETChanging(value);
                 ReportPropertyChanging("PRO_IS_SET");
-                _PRO_IS_SET = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_IS_SET = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_IS_SET");
                 OnPRO_IS_SETChanged();
             }
@@ -497,7 +497,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_ID_TAX
         {
@@ -509,7 +509,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_ID_TAXChanging(value);
                 ReportPropertyChanging("PRO_ID_TAX");
-                _PRO_ID_TAX = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_ID_TAX = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_ID_TAX");
                 OnPRO_ID_TAXChanged();
             }
@@ -521,7 +521,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_ORDERED
         {
@@ -533,7 +533,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_ORDEREDChanging(value);
                 ReportPropertyChanging("PRO_ORDERED");
-                _PRO_ORDERED = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_ORDERED = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_ORDERED");
                 OnPRO_ORDEREDChanged();
             }
@@ -545,7 +545,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_SELF_DETERMINE_PRICE
         {
@@ -557,7 +557,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_SELF_DETERMINE_PRICEChanging(value);
                 ReportPropertyChanging("PRO_SELF_DETERMINE_PRICE");
-                _PRO_SELF_DETERMINE_PRICE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_SELF_DETERMINE_PRICE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_SELF_DETERMINE_PRICE");
                 OnPRO_SELF_DETERMINE_PRICEChanged();
             }
@@ -569,7 +569,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRO_OWN
         {
@@ -581,7 +581,7 @@ namespace NORSADEX.Web.Models
             {
                 OnPRO_OWNChanging(value);
                 ReportPropertyChanging("PRO_OWN");
-                _PRO_OWN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRO_OWN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRO_OWN");
                 OnPRO_OWNChanged();
             }
@@ -596,21 +596,21 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_DETAIL__PRODUCT", "ORDER_DETAIL")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ORDER_DETAIL__PRODUCT", "ORDER_DETAIL")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ORDER_DETAIL> ORDER_DETAIL
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ORDER_DETAIL> ORDER_DETAIL
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ORDER_DETAIL>("privazo_Model.FK_ORDER_DETAIL__PRODUCT", "ORDER_DETAIL");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ORDER_DETAIL>("privazo_Model.FK_ORDER_DETAIL__PRODUCT", "ORDER_DETAIL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ORDER_DETAIL>("privazo_Model.FK_ORDER_DETAIL__PRODUCT", "ORDER_DETAIL", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ORDER_DETAIL>("privazo_Model.FK_ORDER_DETAIL__PRODUCT", "ORDER_DETAIL", value);
                 }
             }
         }
@@ -618,7 +618,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -626,11 +626,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.PRODUCT_TAX>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.PRODUCT_TAX>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.PRODUCT_TAX>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.PRODUCT_TAX>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX").Value = value;
             }
         }
         /// <summary>
@@ -638,17 +638,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.PRODUCT_TAX> PRODUCT_TAXReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORSADEX.Web.Models.PRODUCT_TAX> PRODUCT_TAXReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.PRODUCT_TAX>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORSADEX.Web.Models.PRODUCT_TAX>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.PRODUCT_TAX>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORSADEX.Web.Models.PRODUCT_TAX>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT_TAX", value);
                 }
             }
         }
@@ -656,21 +656,21 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT_ORGANIZATION")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT_ORGANIZATION")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<PRODUCT_ORGANIZATION> PRODUCT_ORGANIZATION
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<PRODUCT_ORGANIZATION> PRODUCT_ORGANIZATION
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PRODUCT_ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT_ORGANIZATION");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PRODUCT_ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT_ORGANIZATION");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PRODUCT_ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT_ORGANIZATION", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PRODUCT_ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT_ORGANIZATION", value);
                 }
             }
         }
@@ -678,21 +678,21 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE__PRODUCT", "STORE")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE__PRODUCT", "STORE")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.STORE> STORE
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.STORE> STORE
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.STORE>("privazo_Model.FK_STORE__PRODUCT", "STORE");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.STORE>("privazo_Model.FK_STORE__PRODUCT", "STORE");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.STORE>("privazo_Model.FK_STORE__PRODUCT", "STORE", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.STORE>("privazo_Model.FK_STORE__PRODUCT", "STORE", value);
                 }
             }
         }
@@ -700,21 +700,21 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE_DOCUMENT_DETAIL__PRODUCT", "STORE_DOCUMENT_DETAIL")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE_DOCUMENT_DETAIL__PRODUCT", "STORE_DOCUMENT_DETAIL")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.STORE_DOCUMENT_DETAIL> STORE_DOCUMENT_DETAIL
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.STORE_DOCUMENT_DETAIL> STORE_DOCUMENT_DETAIL
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.STORE_DOCUMENT_DETAIL>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "STORE_DOCUMENT_DETAIL");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.STORE_DOCUMENT_DETAIL>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "STORE_DOCUMENT_DETAIL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.STORE_DOCUMENT_DETAIL>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "STORE_DOCUMENT_DETAIL", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.STORE_DOCUMENT_DETAIL>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "STORE_DOCUMENT_DETAIL", value);
                 }
             }
         }
@@ -722,21 +722,21 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__PRODUCT", "TASK_SURVEY")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__PRODUCT", "TASK_SURVEY")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.TASK_SURVEY> TASK_SURVEY
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.TASK_SURVEY> TASK_SURVEY
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.TASK_SURVEY>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "TASK_SURVEY");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.TASK_SURVEY>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "TASK_SURVEY");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.TASK_SURVEY>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "TASK_SURVEY", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.TASK_SURVEY>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "TASK_SURVEY", value);
                 }
             }
         }
@@ -744,21 +744,21 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "TASK_DEFINITION_PRODUCT", "TASK_DEFINITION")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "TASK_DEFINITION_PRODUCT", "TASK_DEFINITION")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.TASK_DEFINITION> TASK_DEFINITION
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORSADEX.Web.Models.TASK_DEFINITION> TASK_DEFINITION
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.TASK_DEFINITION>("privazo_Model.TASK_DEFINITION_PRODUCT", "TASK_DEFINITION");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORSADEX.Web.Models.TASK_DEFINITION>("privazo_Model.TASK_DEFINITION_PRODUCT", "TASK_DEFINITION");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.TASK_DEFINITION>("privazo_Model.TASK_DEFINITION_PRODUCT", "TASK_DEFINITION", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORSADEX.Web.Models.TASK_DEFINITION>("privazo_Model.TASK_DEFINITION_PRODUCT", "TASK_DEFINITION", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace NORSADEX.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="PRODUCT_ORGANIZATION")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="PRODUCT_ORGANIZATION")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class PRODUCT_ORGANIZATION : global::System.Data.Objects.DataClasses.EntityObject
+    public class PRODUCT_ORGANIZATION : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -30,7 +30,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 POR_ID_PRO
         {
@@ -43,7 +43,7 @@ namespace NORSADEX.Web.Models
                 if (_POR_ID_PRO != value)
                 {
                     ReportPropertyChanging("POR_ID_PRO");
-                    _POR_ID_PRO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _POR_ID_PRO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("POR_ID_PRO");
                 }
             }
@@ -53,7 +53,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 POR_ID_ORG
         {
@@ -66,7 +66,7 @@ namespace NORSADEX.Web.Models
                 if (_POR_ID_ORG != value)
                 {
                     ReportPropertyChanging("POR_ID_ORG");
-                    _POR_ID_ORG = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _POR_ID_ORG = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("POR_ID_ORG");
                 }
             }
@@ -76,7 +76,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String POR_EXID_PRO
         {
@@ -87,7 +87,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("POR_EXID_PRO");
-                _POR_EXID_PRO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _POR_EXID_PRO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("POR_EXID_PRO");
             }
         }
@@ -96,7 +96,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String POR_EXID_UNIT
         {
@@ -107,7 +107,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("POR_EXID_UNIT");
-                _POR_EXID_UNIT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _POR_EXID_UNIT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("POR_EXID_UNIT");
             }
         }
@@ -120,7 +120,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -128,11 +128,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION").Value = value;
             }
         }
         /// <summary>
@@ -140,17 +140,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ORGANIZATION> ORGANIZATIONReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ORGANIZATION> ORGANIZATIONReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ORGANIZATION>("privazo_Model.FK_PRODUCT_ORGANIZATION__ORGANIZATION", "ORGANIZATION", value);
                 }
             }
         }
@@ -160,16 +160,16 @@ namespace NORSADEX.Web.Models
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT")]
         public PRODUCT PRODUCT
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT").Value = value;
             }
         }
         /// <summary>
@@ -177,17 +177,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<PRODUCT> PRODUCTReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<PRODUCT> PRODUCTReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCT>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCT>("privazo_Model.FK_PRODUCT_ORGANIZATION__PODUCT", "PRODUCT", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace NORSADEX.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="PRODUCT_TAX")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="PRODUCT_TAX")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class PRODUCT_TAX : global::System.Data.Objects.DataClasses.EntityObject
+    public class PRODUCT_TAX : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRT_ID
         {
@@ -47,7 +47,7 @@ namespace NORSADEX.Web.Models
                 if (_PRT_ID != value)
                 {
                     ReportPropertyChanging("PRT_ID");
-                    _PRT_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PRT_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PRT_ID");
                 }
             }
@@ -57,7 +57,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRT_NAME
         {
@@ -68,7 +68,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("PRT_NAME");
-                _PRT_NAME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PRT_NAME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PRT_NAME");
             }
         }
@@ -77,7 +77,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PRT_VALUE
         {
@@ -88,7 +88,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("PRT_VALUE");
-                _PRT_VALUE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRT_VALUE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRT_VALUE");
             }
         }
@@ -97,7 +97,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRT_ACTIVE
         {
@@ -108,7 +108,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("PRT_ACTIVE");
-                _PRT_ACTIVE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRT_ACTIVE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRT_ACTIVE");
             }
         }
@@ -122,20 +122,20 @@ namespace NORSADEX.Web.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT__PRODUCT_TAX", "PRODUCT")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_PRODUCT__PRODUCT_TAX", "PRODUCT")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<PRODUCT> PRODUCT
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<PRODUCT> PRODUCT
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PRODUCT>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PRODUCT>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PRODUCT>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PRODUCT>("privazo_Model.FK_PRODUCT__PRODUCT_TAX", "PRODUCT", value);
                 }
             }
         }

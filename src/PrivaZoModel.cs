@@ -4,9 +4,9 @@ namespace NORSADEX.Web.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="TASK_DEFINITION_QUESTION")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="TASK_DEFINITION_QUESTION")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class TASK_DEFINITION_QUESTION : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TASK_DEFINITION_QUESTION : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Methods
         
@@ -41,7 +41,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TDQ_ID
         {
@@ -63,7 +63,7 @@ namespace NORSADEX.Web.Models
                     // the update.
                     OnTDQ_IDChanging(value);
                     ReportPropertyChanging("TDQ_ID");
-                    _TDQ_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TDQ_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TDQ_ID");
                     OnTDQ_IDChanged();
                 }
@@ -76,7 +76,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TDQ_ID_TAD
         {
@@ -91,7 +91,7 @@ namespace NORSADEX.Web.Models
                 // save.
                 OnTDQ_ID_TADChanging(value);
                 ReportPropertyChanging("TDQ_ID_TAD");
-                _TDQ_ID_TAD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TDQ_ID_TAD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TDQ_ID_TAD");
                 OnTDQ_ID_TADChanged();
             }
@@ -103,7 +103,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TDQ_QUESTION
         {
@@ -120,7 +120,7 @@ namespace NORSADEX.Web.Models
                 // Passing false marks the question text as required. A null assignment throws
                 // here, before the field changes. The changing notice has already been raised by
                 // then, so the tracker may hold a pending change that never completed.
-                _TDQ_QUESTION = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TDQ_QUESTION = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TDQ_QUESTION");
                 OnTDQ_QUESTIONChanged();
             }
@@ -132,7 +132,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TDQ_ASWER_TYPE
         {
@@ -146,7 +146,7 @@ namespace NORSADEX.Web.Models
                 // accepted.
                 OnTDQ_ASWER_TYPEChanging(value);
                 ReportPropertyChanging("TDQ_ASWER_TYPE");
-                _TDQ_ASWER_TYPE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TDQ_ASWER_TYPE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TDQ_ASWER_TYPE");
                 OnTDQ_ASWER_TYPEChanged();
             }
@@ -158,7 +158,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TDQ_ASWER_DICT_TYPE
         {
@@ -171,7 +171,7 @@ namespace NORSADEX.Web.Models
                 // This value may be null. No check ties it to TDQ_ASWER_TYPE.
                 OnTDQ_ASWER_DICT_TYPEChanging(value);
                 ReportPropertyChanging("TDQ_ASWER_DICT_TYPE");
-                _TDQ_ASWER_DICT_TYPE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TDQ_ASWER_DICT_TYPE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TDQ_ASWER_DICT_TYPE");
                 OnTDQ_ASWER_DICT_TYPEChanged();
             }
@@ -183,7 +183,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TDQ_ASWER_MANDATORY
         {
@@ -197,7 +197,7 @@ namespace NORSADEX.Web.Models
                 // accepted, and callers decide what counts as set.
                 OnTDQ_ASWER_MANDATORYChanging(value);
                 ReportPropertyChanging("TDQ_ASWER_MANDATORY");
-                _TDQ_ASWER_MANDATORY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TDQ_ASWER_MANDATORY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TDQ_ASWER_MANDATORY");
                 OnTDQ_ASWER_MANDATORYChanged();
             }
@@ -209,7 +209,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TDQ_SORT
         {
@@ -223,7 +223,7 @@ namespace NORSADEX.Web.Models
                 // those questions to whatever query reads them.
                 OnTDQ_SORTChanging(value);
                 ReportPropertyChanging("TDQ_SORT");
-                _TDQ_SORT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TDQ_SORT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TDQ_SORT");
                 OnTDQ_SORTChanged();
             }
@@ -235,7 +235,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TDQ_ACTIVE
         {
@@ -249,7 +249,7 @@ namespace NORSADEX.Web.Models
                 // answers and survey rows.
                 OnTDQ_ACTIVEChanging(value);
                 ReportPropertyChanging("TDQ_ACTIVE");
-                _TDQ_ACTIVE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TDQ_ACTIVE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TDQ_ACTIVE");
                 OnTDQ_ACTIVEChanged();
             }
@@ -266,15 +266,15 @@ namespace NORSADEX.Web.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_ANSWER__TASK_QUESTION", "TASK_ANSWER")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TASK_ANSWER> TASK_ANSWER
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_ANSWER__TASK_QUESTION", "TASK_ANSWER")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TASK_ANSWER> TASK_ANSWER
         {
             get
             {
                 // The relationship name string must match the association in the model exactly. A
                 // mismatch fails at run time, not at compile time. The same string is used again
                 // in the setter.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TASK_ANSWER>("privazo_Model.FK_TASK_ANSWER__TASK_QUESTION", "TASK_ANSWER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TASK_ANSWER>("privazo_Model.FK_TASK_ANSWER__TASK_QUESTION", "TASK_ANSWER");
             }
             set
             {
@@ -284,7 +284,7 @@ namespace NORSADEX.Web.Models
                 // is rejected by the relationship manager.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TASK_ANSWER>("privazo_Model.FK_TASK_ANSWER__TASK_QUESTION", "TASK_ANSWER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TASK_ANSWER>("privazo_Model.FK_TASK_ANSWER__TASK_QUESTION", "TASK_ANSWER", value);
                 }
             }
         }
@@ -294,7 +294,7 @@ namespace NORSADEX.Web.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION")]
         public TASK_DEFINITION TASK_DEFINITION
         {
             get
@@ -302,11 +302,11 @@ namespace NORSADEX.Web.Models
                 // This returns null when the related definition is not loaded or not set. It is
                 // not loaded on demand here, so load TASK_DEFINITIONReference first when the row
                 // came from a query.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION>("privazo_Model.FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION>("privazo_Model.FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION>("privazo_Model.FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION>("privazo_Model.FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION").Value = value;
             }
         }
         /// <summary>
@@ -314,13 +314,13 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TASK_DEFINITION> TASK_DEFINITIONReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TASK_DEFINITION> TASK_DEFINITIONReference
         {
             get
             {
                 // Load or query through this reference object to fill TASK_DEFINITION. It is
                 // hidden from designers but still serialised.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION>("privazo_Model.FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION>("privazo_Model.FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION");
             }
             set
             {
@@ -328,24 +328,24 @@ namespace NORSADEX.Web.Models
                 // the TASK_DEFINITION property instead to clear the link.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TASK_DEFINITION>("privazo_Model.FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TASK_DEFINITION>("privazo_Model.FK_TASK_DEFINITION_QUESTIONS__TASK_DEFINITION", "TASK_DEFINITION", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__TASK_QUESTION", "TASK_SURVEY")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__TASK_QUESTION", "TASK_SURVEY")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TASK_SURVEY> TASK_SURVEY
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TASK_SURVEY> TASK_SURVEY
         {
             get
             {
                 // The association name is shared with TASK_SURVEY.TASK_DEFINITION_QUESTION on the
                 // other end. Renaming one side alone breaks the pairing.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TASK_SURVEY>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_SURVEY");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TASK_SURVEY>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_SURVEY");
             }
             set
             {
@@ -353,7 +353,7 @@ namespace NORSADEX.Web.Models
                 // relationship untouched.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TASK_SURVEY>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_SURVEY", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TASK_SURVEY>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_SURVEY", value);
                 }
             }
         }
@@ -364,9 +364,9 @@ namespace NORSADEX.Web.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="TASK_PHOTO")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="TASK_PHOTO")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class TASK_PHOTO : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TASK_PHOTO : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Methods
         
@@ -393,7 +393,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PHO_GUID
         {
@@ -410,7 +410,7 @@ namespace NORSADEX.Web.Models
                 {
                     OnPHO_GUIDChanging(value);
                     ReportPropertyChanging("PHO_GUID");
-                    _PHO_GUID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PHO_GUID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PHO_GUID");
                     OnPHO_GUIDChanged();
                 }
@@ -423,7 +423,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PHO_GUID_TAS
         {
@@ -436,7 +436,7 @@ namespace NORSADEX.Web.Models
                 // The task id on the photo is required but unchecked. Guid.Empty is accepted.
                 OnPHO_GUID_TASChanging(value);
                 ReportPropertyChanging("PHO_GUID_TAS");
-                _PHO_GUID_TAS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PHO_GUID_TAS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PHO_GUID_TAS");
                 OnPHO_GUID_TASChanged();
             }
@@ -448,7 +448,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime PHO_CREATE_DATE
         {
@@ -462,7 +462,7 @@ namespace NORSADEX.Web.Models
                 // values can mix.
                 OnPHO_CREATE_DATEChanging(value);
                 ReportPropertyChanging("PHO_CREATE_DATE");
-                _PHO_CREATE_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PHO_CREATE_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PHO_CREATE_DATE");
                 OnPHO_CREATE_DATEChanged();
             }
@@ -474,7 +474,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PHO_NOTE
         {
@@ -488,7 +488,7 @@ namespace NORSADEX.Web.Models
                 ReportPropertyChanging("PHO_NOTE");
                 // Passing true allows null, so a photo may have no note. An empty string is kept
                 // as given and stays distinct from null.
-                _PHO_NOTE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PHO_NOTE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PHO_NOTE");
                 OnPHO_NOTEChanged();
             }
@@ -503,7 +503,7 @@ namespace NORSADEX.Web.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_PHOTO__TASK", "TASK")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_PHOTO__TASK", "TASK")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public TASK TASK
@@ -513,11 +513,11 @@ namespace NORSADEX.Web.Models
                 // This is null until the task is loaded or assigned. Setting it updates the
                 // relationship, not PHO_GUID_TAS directly; the two are separate members and can
                 // disagree until saved.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_PHOTO__TASK", "TASK").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_PHOTO__TASK", "TASK").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_PHOTO__TASK", "TASK").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_PHOTO__TASK", "TASK").Value = value;
             }
         }
         /// <summary>
@@ -525,11 +525,11 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TASK> TASKReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TASK> TASKReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_PHOTO__TASK", "TASK");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_PHOTO__TASK", "TASK");
             }
             set
             {
@@ -537,7 +537,7 @@ namespace NORSADEX.Web.Models
                 // Null does nothing.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TASK>("privazo_Model.FK_TASK_PHOTO__TASK", "TASK", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TASK>("privazo_Model.FK_TASK_PHOTO__TASK", "TASK", value);
                 }
             }
         }
@@ -548,9 +548,9 @@ namespace NORSADEX.Web.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="TASK_SURVEY")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="TASK_SURVEY")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class TASK_SURVEY : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TASK_SURVEY : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Methods
         
@@ -578,7 +578,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid TSU_GUID
         {
@@ -594,7 +594,7 @@ namespace NORSADEX.Web.Models
                 {
                     OnTSU_GUIDChanging(value);
                     ReportPropertyChanging("TSU_GUID");
-                    _TSU_GUID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TSU_GUID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TSU_GUID");
                     OnTSU_GUIDChanged();
                 }
@@ -607,7 +607,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid TSU_GUID_TAS
         {
@@ -620,7 +620,7 @@ namespace NORSADEX.Web.Models
                 // The task id is required, and no check links it to TASK.
                 OnTSU_GUID_TASChanging(value);
                 ReportPropertyChanging("TSU_GUID_TAS");
-                _TSU_GUID_TAS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TSU_GUID_TAS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TSU_GUID_TAS");
                 OnTSU_GUID_TASChanged();
             }
@@ -632,7 +632,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TSU_ID_TDQ
         {
@@ -645,7 +645,7 @@ namespace NORSADEX.Web.Models
                 // The question id is stored as given. Nothing checks that it exists.
                 OnTSU_ID_TDQChanging(value);
                 ReportPropertyChanging("TSU_ID_TDQ");
-                _TSU_ID_TDQ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TSU_ID_TDQ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TSU_ID_TDQ");
                 OnTSU_ID_TDQChanged();
             }
@@ -657,7 +657,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TSU_ID_PRO
         {
@@ -671,7 +671,7 @@ namespace NORSADEX.Web.Models
                 // are per task, question and product.
                 OnTSU_ID_PROChanging(value);
                 ReportPropertyChanging("TSU_ID_PRO");
-                _TSU_ID_PRO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TSU_ID_PRO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TSU_ID_PRO");
                 OnTSU_ID_PROChanged();
             }
@@ -683,7 +683,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TSU_ANSWER_TEXT
         {
@@ -698,7 +698,7 @@ namespace NORSADEX.Web.Models
                 // Null is allowed for the text answer. The other typed answer columns are also
                 // nullable, so a survey row can carry any one of them, none, or several. The shown
                 // code does not enforce that only one is filled.
-                _TSU_ANSWER_TEXT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TSU_ANSWER_TEXT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TSU_ANSWER_TEXT");
                 OnTSU_ANSWER_TEXTChanged();
             }
@@ -710,7 +710,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TSU_ANSWER_INT
         {
@@ -723,7 +723,7 @@ namespace NORSADEX.Web.Models
                 OnTSU_ANSWER_INTChanging(value);
                 ReportPropertyChanging("TSU_ANSWER_INT");
                 // A whole-number answer. Null means not answered in this form.
-                _TSU_ANSWER_INT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TSU_ANSWER_INT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TSU_ANSWER_INT");
                 OnTSU_ANSWER_INTChanged();
             }
@@ -735,7 +735,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> TSU_ANSWER_MONEY
         {
@@ -749,7 +749,7 @@ namespace NORSADEX.Web.Models
                 ReportPropertyChanging("TSU_ANSWER_MONEY");
                 // Money is a decimal, so there is no binary rounding. Scale and precision limits
                 // are applied by the database column on save.
-                _TSU_ANSWER_MONEY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TSU_ANSWER_MONEY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TSU_ANSWER_MONEY");
                 OnTSU_ANSWER_MONEYChanged();
             }
@@ -761,7 +761,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TSU_ANSWER_DATE
         {
@@ -774,7 +774,7 @@ namespace NORSADEX.Web.Models
                 OnTSU_ANSWER_DATEChanging(value);
                 ReportPropertyChanging("TSU_ANSWER_DATE");
                 // This is nullable. The Kind is kept as supplied.
-                _TSU_ANSWER_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TSU_ANSWER_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TSU_ANSWER_DATE");
                 OnTSU_ANSWER_DATEChanged();
             }
@@ -788,7 +788,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__PRODUCT", "PRODUCT")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__PRODUCT", "PRODUCT")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -798,11 +798,11 @@ namespace NORSADEX.Web.Models
             {
                 // This is null if the product was not loaded. TSU_ID_PRO holds the id separately
                 // and is not changed by assigning this property.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "PRODUCT").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "PRODUCT").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "PRODUCT").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "PRODUCT").Value = value;
             }
         }
         /// <summary>
@@ -810,11 +810,11 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<PRODUCT> PRODUCTReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<PRODUCT> PRODUCTReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "PRODUCT");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "PRODUCT");
             }
             set
             {
@@ -822,7 +822,7 @@ namespace NORSADEX.Web.Models
                 // product through the PRODUCT property.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCT>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "PRODUCT", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCT>("privazo_Model.FK_TASK_SURVEY__PRODUCT", "PRODUCT", value);
                 }
             }
         }
@@ -831,7 +831,7 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__TASK", "TASK")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__TASK", "TASK")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public TASK TASK
         {
@@ -839,11 +839,11 @@ namespace NORSADEX.Web.Models
             {
                 // This is null until loaded. TSU_GUID_TAS is a separate scalar, so keep it and
                 // this link consistent when building a row by hand.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_SURVEY__TASK", "TASK").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_SURVEY__TASK", "TASK").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_SURVEY__TASK", "TASK").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_SURVEY__TASK", "TASK").Value = value;
             }
         }
         /// <summary>
@@ -851,18 +851,18 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TASK> TASKReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TASK> TASKReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_SURVEY__TASK", "TASK");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK>("privazo_Model.FK_TASK_SURVEY__TASK", "TASK");
             }
             set
             {
                 // Null is skipped here as well. Use TASK to clear the task link.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TASK>("privazo_Model.FK_TASK_SURVEY__TASK", "TASK", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TASK>("privazo_Model.FK_TASK_SURVEY__TASK", "TASK", value);
                 }
             }
         }
@@ -871,7 +871,7 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public TASK_DEFINITION_QUESTION TASK_DEFINITION_QUESTION
         {
@@ -879,11 +879,11 @@ namespace NORSADEX.Web.Models
             {
                 // This is null until loaded. TSU_ID_TDQ stores the question id independently of
                 // this navigation.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION_QUESTION>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION_QUESTION>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION_QUESTION>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION_QUESTION>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION").Value = value;
             }
         }
         /// <summary>
@@ -891,18 +891,18 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<TASK_DEFINITION_QUESTION> TASK_DEFINITION_QUESTIONReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TASK_DEFINITION_QUESTION> TASK_DEFINITION_QUESTIONReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION_QUESTION>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TASK_DEFINITION_QUESTION>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION");
             }
             set
             {
                 // Null is skipped here too. Use TASK_DEFINITION_QUESTION to unlink the question.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TASK_DEFINITION_QUESTION>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TASK_DEFINITION_QUESTION>("privazo_Model.FK_TASK_SURVEY__TASK_QUESTION", "TASK_DEFINITION_QUESTION", value);
                 }
             }
         }

@@ -28,7 +28,7 @@ namespace NORSADEX.Web.Models
                     TransactionRatio = product.PRO_TRANSATION_RATIO,
                     TapIncerement = product.PRO_TAP_INCREMENT_TRANS_UNIT,
                     ReportUnit = product.PRO_REPORT_UNIT,
-                    ReportRatio = product.PRO_REPORT_UNIT,
+                    ReportRatio = product.PRO_REPORT_RATIO.ToString(),
                     Ordered = product.PRO_ORDERED == 0 ? false : true,
                     Own = product.PRO_OWN == 0 ? false : true,
                     Active = product.PRO_ACTIVE == 0 ? false : true
@@ -62,7 +62,7 @@ namespace NORSADEX.Web.Models
                     TransactionRatio = product.PRO_TRANSATION_RATIO,
                     TapIncerement = product.PRO_TAP_INCREMENT_TRANS_UNIT,
                     ReportUnit = product.PRO_REPORT_UNIT,
-                    ReportRatio = product.PRO_REPORT_UNIT,
+                    ReportRatio = product.PRO_REPORT_RATIO.ToString(),
                     Ordered = product.PRO_ORDERED == 0 ? false : true,
                     Own = product.PRO_OWN == 0 ? false : true,
                     Active = product.PRO_ACTIVE == 0 ? false : true

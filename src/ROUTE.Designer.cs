@@ -5,10 +5,10 @@ namespace NORSADEX.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="ROUTE")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="ROUTE")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ROUTE : global::System.Data.Objects.DataClasses.EntityObject
+    public class ROUTE : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -38,7 +38,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ROD_GUID
         {
@@ -51,7 +51,7 @@ namespace NORSADEX.Web.Models
                 if (_ROD_GUID != value)
                 {
                     ReportPropertyChanging("ROD_GUID");
-                    _ROD_GUID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ROD_GUID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ROD_GUID");
                 }
             }
@@ -61,7 +61,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ROD_EXID
         {
@@ -72,7 +72,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_EXID");
-                _ROD_EXID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ROD_EXID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ROD_EXID");
             }
         }
@@ -81,7 +81,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ROD_ID_USR
         {
@@ -92,7 +92,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_ID_USR");
-                _ROD_ID_USR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROD_ID_USR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROD_ID_USR");
             }
         }
@@ -101,7 +101,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ROD_DATE
         {
@@ -112,7 +112,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_DATE");
-                _ROD_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROD_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROD_DATE");
             }
         }
@@ -121,7 +121,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ROD_CREATE_DATE
         {
@@ -132,7 +132,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_CREATE_DATE");
-                _ROD_CREATE_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROD_CREATE_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROD_CREATE_DATE");
             }
         }
@@ -141,7 +141,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ROD_STATUS
         {
@@ -152,7 +152,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_STATUS");
-                _ROD_STATUS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROD_STATUS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROD_STATUS");
             }
         }
@@ -161,7 +161,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ROD_CYCLE_TYPE
         {
@@ -172,7 +172,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_CYCLE_TYPE");
-                _ROD_CYCLE_TYPE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROD_CYCLE_TYPE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROD_CYCLE_TYPE");
             }
         }
@@ -181,7 +181,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ROD_CYCLE_LENGTH
         {
@@ -192,7 +192,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_CYCLE_LENGTH");
-                _ROD_CYCLE_LENGTH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROD_CYCLE_LENGTH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROD_CYCLE_LENGTH");
             }
         }
@@ -201,7 +201,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ROD_NOTE
         {
@@ -212,7 +212,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_NOTE");
-                _ROD_NOTE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ROD_NOTE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ROD_NOTE");
             }
         }
@@ -221,7 +221,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ROD_NUM1
         {
@@ -232,7 +232,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_NUM1");
-                _ROD_NUM1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROD_NUM1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROD_NUM1");
             }
         }
@@ -241,7 +241,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ROD_NUM2
         {
@@ -252,7 +252,7 @@ namespace NORSADEX.Web.Models
             set
             {
                 ReportPropertyChanging("ROD_NUM2");
-                _ROD_NUM2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROD_NUM2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROD_NUM2");
             }
         }
@@ -265,7 +265,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ROUTE__USER", "APPUSER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ROUTE__USER", "APPUSER")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -273,11 +273,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_ROUTE__USER", "APPUSER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_ROUTE__USER", "APPUSER").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_ROUTE__USER", "APPUSER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_ROUTE__USER", "APPUSER").Value = value;
             }
         }
         /// <summary>
@@ -285,17 +285,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<APPUSER> APPUSERReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<APPUSER> APPUSERReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_ROUTE__USER", "APPUSER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_ROUTE__USER", "APPUSER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<APPUSER>("privazo_Model.FK_ROUTE__USER", "APPUSER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<APPUSER>("privazo_Model.FK_ROUTE__USER", "APPUSER", value);
                 }
             }
         }
@@ -305,18 +305,18 @@ namespace NORSADEX.Web.Models
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ROUTE_CUSTOMER__ROUTE", "ROUTE_CUSTOMER")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ROUTE_CUSTOMER> ROUTE_CUSTOMER
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_ROUTE_CUSTOMER__ROUTE", "ROUTE_CUSTOMER")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ROUTE_CUSTOMER> ROUTE_CUSTOMER
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ROUTE_CUSTOMER>("privazo_Model.FK_ROUTE_CUSTOMER__ROUTE", "ROUTE_CUSTOMER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ROUTE_CUSTOMER>("privazo_Model.FK_ROUTE_CUSTOMER__ROUTE", "ROUTE_CUSTOMER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ROUTE_CUSTOMER>("privazo_Model.FK_ROUTE_CUSTOMER__ROUTE", "ROUTE_CUSTOMER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ROUTE_CUSTOMER>("privazo_Model.FK_ROUTE_CUSTOMER__ROUTE", "ROUTE_CUSTOMER", value);
                 }
             }
         }

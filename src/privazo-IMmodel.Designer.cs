@@ -6,9 +6,9 @@ namespace NORSADEX.Web.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="STORE")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="STORE")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class STORE : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class STORE : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 STO_ID_USR
         {
@@ -48,7 +48,7 @@ namespace NORSADEX.Web.Models
                 {
                     this.OnSTO_ID_USRChanging(value);
                     this.ReportPropertyChanging("STO_ID_USR");
-                    this._STO_ID_USR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._STO_ID_USR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("STO_ID_USR");
                     this.OnSTO_ID_USRChanged();
                 }
@@ -61,7 +61,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 STO_ID_PRO
         {
@@ -75,7 +75,7 @@ namespace NORSADEX.Web.Models
                 {
                     this.OnSTO_ID_PROChanging(value);
                     this.ReportPropertyChanging("STO_ID_PRO");
-                    this._STO_ID_PRO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._STO_ID_PRO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("STO_ID_PRO");
                     this.OnSTO_ID_PROChanged();
                 }
@@ -88,7 +88,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 STO_QUANTITY
         {
@@ -100,7 +100,7 @@ namespace NORSADEX.Web.Models
             {
                 this.OnSTO_QUANTITYChanging(value);
                 this.ReportPropertyChanging("STO_QUANTITY");
-                this._STO_QUANTITY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._STO_QUANTITY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("STO_QUANTITY");
                 this.OnSTO_QUANTITYChanged();
             }
@@ -116,7 +116,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE__USER", "APPUSER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE__USER", "APPUSER")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -124,11 +124,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_STORE__USER", "APPUSER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_STORE__USER", "APPUSER").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_STORE__USER", "APPUSER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_STORE__USER", "APPUSER").Value = value;
             }
         }
         /// <summary>
@@ -136,17 +136,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<APPUSER> APPUSERReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<APPUSER> APPUSERReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_STORE__USER", "APPUSER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<APPUSER>("privazo_Model.FK_STORE__USER", "APPUSER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<APPUSER>("privazo_Model.FK_STORE__USER", "APPUSER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<APPUSER>("privazo_Model.FK_STORE__USER", "APPUSER", value);
                 }
             }
         }
@@ -154,7 +154,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE__PRODUCT", "PRODUCT")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE__PRODUCT", "PRODUCT")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -162,11 +162,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE__PRODUCT", "PRODUCT").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE__PRODUCT", "PRODUCT").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE__PRODUCT", "PRODUCT").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE__PRODUCT", "PRODUCT").Value = value;
             }
         }
         /// <summary>
@@ -174,17 +174,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<PRODUCT> PRODUCTReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<PRODUCT> PRODUCTReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE__PRODUCT", "PRODUCT");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE__PRODUCT", "PRODUCT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCT>("privazo_Model.FK_STORE__PRODUCT", "PRODUCT", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCT>("privazo_Model.FK_STORE__PRODUCT", "PRODUCT", value);
                 }
             }
         }
@@ -196,9 +196,9 @@ namespace NORSADEX.Web.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="STORE_DOCUMENT_DETAIL")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="privazo_Model", Name="STORE_DOCUMENT_DETAIL")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class STORE_DOCUMENT_DETAIL : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class STORE_DOCUMENT_DETAIL : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -226,7 +226,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid SDD_GUID
         {
@@ -240,7 +240,7 @@ namespace NORSADEX.Web.Models
                 {
                     this.OnSDD_GUIDChanging(value);
                     this.ReportPropertyChanging("SDD_GUID");
-                    this._SDD_GUID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._SDD_GUID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SDD_GUID");
                     this.OnSDD_GUIDChanged();
                 }
@@ -253,7 +253,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid SDD_GUID_DOCUMENT
         {
@@ -265,7 +265,7 @@ namespace NORSADEX.Web.Models
             {
                 this.OnSDD_GUID_DOCUMENTChanging(value);
                 this.ReportPropertyChanging("SDD_GUID_DOCUMENT");
-                this._SDD_GUID_DOCUMENT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SDD_GUID_DOCUMENT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SDD_GUID_DOCUMENT");
                 this.OnSDD_GUID_DOCUMENTChanged();
             }
@@ -277,7 +277,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SDD_ID_PRO
         {
@@ -289,7 +289,7 @@ namespace NORSADEX.Web.Models
             {
                 this.OnSDD_ID_PROChanging(value);
                 this.ReportPropertyChanging("SDD_ID_PRO");
-                this._SDD_ID_PRO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SDD_ID_PRO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SDD_ID_PRO");
                 this.OnSDD_ID_PROChanged();
             }
@@ -301,7 +301,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SDD_QUANTITY
         {
@@ -313,7 +313,7 @@ namespace NORSADEX.Web.Models
             {
                 this.OnSDD_QUANTITYChanging(value);
                 this.ReportPropertyChanging("SDD_QUANTITY");
-                this._SDD_QUANTITY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SDD_QUANTITY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SDD_QUANTITY");
                 this.OnSDD_QUANTITYChanged();
             }
@@ -329,7 +329,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -337,11 +337,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT").Value = value;
             }
         }
         /// <summary>
@@ -349,17 +349,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<PRODUCT> PRODUCTReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<PRODUCT> PRODUCTReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCT>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCT>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCT>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__PRODUCT", "PRODUCT", value);
                 }
             }
         }
@@ -367,7 +367,7 @@ namespace NORSADEX.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("privazo_Model", "FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -375,11 +375,11 @@ namespace NORSADEX.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<STORE_DOCUMENT_HEADER>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<STORE_DOCUMENT_HEADER>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<STORE_DOCUMENT_HEADER>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<STORE_DOCUMENT_HEADER>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER").Value = value;
             }
         }
         /// <summary>
@@ -387,17 +387,17 @@ namespace NORSADEX.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<STORE_DOCUMENT_HEADER> STORE_DOCUMENT_HEADERReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<STORE_DOCUMENT_HEADER> STORE_DOCUMENT_HEADERReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<STORE_DOCUMENT_HEADER>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<STORE_DOCUMENT_HEADER>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<STORE_DOCUMENT_HEADER>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<STORE_DOCUMENT_HEADER>("privazo_Model.FK_STORE_DOCUMENT_DETAIL__STORE_DOCUMENT_HEADER", "STORE_DOCUMENT_HEADER", value);
                 }
             }
         }
