@@ -6,6 +6,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
+using NORSADEX.Web.Helpers;
 using PagedList;
 using WebMatrix.WebData;
 
@@ -106,10 +107,41 @@ namespace NORSADEX.Web.Models {
         }
 
         /// <summary>
-        /// Always returns null for any id.
+        /// Active customers (CUS_ACTIVE 1) joined to the user through CUSTOMER_USER, the rule by
+        /// which the LORVAREN report counts them, ordered by short name.
+        /// </summary>
+        public static List<CustomerModel> GetActiveCustomers(int userId) {
+            privazo_Entities e = new privazo_Entities();
+
+            var customers = e.CUSTOMER_USER.Where(customer_user => customer_user.CUU_ID_USR == userId).Select(customer_user => customer_user.CUSTOMER).Where(customer => customer.CUS_ACTIVE == 1).OrderBy(customer => customer.CUS_SHORT_NAME).ToList();
+
+            return customers.Select(GetCustomerModel).ToList();
+        }
+
+        /// <summary>
+        /// The customer with this GUID; null when no customer has it.
         /// </summary>
         public static CustomerModel GetCustomer(Guid id) {
-            return null;
+            privazo_Entities e = new privazo_Entities();
+            var customer = e.CUSTOMER.Where(c => c.CUS_GUID == id).FirstOrDefault();
+            return customer == null ? null : GetCustomerModel(customer);
+        }
+
+        /// <summary>
+        /// Address from the active address with the lowest ADR_ID_TYPE (empty where there is none),
+        /// photo from the default photo.
+        /// </summary>
+        internal static CustomerModel GetCustomerModel(CUSTOMER customer) {
+            var address = customer.ADDRESS.Where(a => a.ADR_ACTIVE == 1).OrderBy(a => a.ADR_ID_TYPE).FirstOrDefault();
+            var photo = customer.CUSTOMER_PHOTO.Where(p => p.PHC_DEFAULT == 1).FirstOrDefault();
+            return new CustomerModel {
+                CustomerGuid = customer.CUS_GUID,
+                ShortName = customer.CUS_SHORT_NAME,
+                City = address == null ? string.Empty : address.ADR_CITY,
+                PostalCode = address == null ? string.Empty : address.ADR_POSTALCODE,
+                Street = address == null ? string.Empty : address.ADR_STREET + " " + address.ADR_HOUSENUMBER,
+                PhotoUrl = photo == null ? null : PhotoHelper.GetPhotoUrl(photo.PHC_PHOTO)
+            };
         }
     }
 }

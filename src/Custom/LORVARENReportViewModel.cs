@@ -123,6 +123,60 @@ namespace NORSADEX.Web.Models.Custom
             }
         }
 
+        /// <summary>
+        /// Sales visits: the rep's visits in the range with at least one order on their tasks.
+        /// </summary>
+        private static void AddNumberOfEffectiveVisits(List<LORVARENReportModel> list, DateTime BeginDate, DateTime EndDate)
+        {
+            privazo_Entities e = new privazo_Entities();
+
+            var visitCounts = e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate) && visits.TASK.Any(task => task.ORDER_HEADER.Any())).GroupBy(visits => visits.VIS_ID_USR).Select(g => new { UserId = g.Key, NumberOfVisits = g.Count() });
+
+            foreach (var item in visitCounts)
+            {
+                var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
+                if (reportModel != null)
+                {
+                    reportModel.NumberofEfectiveVisits = item.NumberOfVisits;
+                }
+            }
+        }
+
+        private static void AddNumberofSelledCigarets(List<LORVARENReportModel> list, DateTime BeginDate, DateTime EndDate)
+        {
+            foreach (var item in GetSoldQuantities("Papierosy", BeginDate, EndDate))
+            {
+                var reportModel = list.Where(i => i.SalesRepId == item.Key).FirstOrDefault();
+                if (reportModel != null)
+                {
+                    reportModel.NumberOfSellingBoxCigarets = item.Value;
+                }
+            }
+        }
+
+        private static void AddNumberOfSellingBoxTobacco(List<LORVARENReportModel> list, DateTime BeginDate, DateTime EndDate)
+        {
+            foreach (var item in GetSoldQuantities("Tytoń", BeginDate, EndDate))
+            {
+                var reportModel = list.Where(i => i.SalesRepId == item.Key).FirstOrDefault();
+                if (reportModel != null)
+                {
+                    reportModel.NumberOfSellingBoxTobacco = item.Value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Per rep, the quantity of the order lines of the visits in the range whose product is in
+        /// the product group of that name.
+        /// </summary>
+        private static Dictionary<int, int> GetSoldQuantities(string productGroupName, DateTime BeginDate, DateTime EndDate)
+        {
+            privazo_Entities e = new privazo_Entities();
+
+            return e.ORDER_DETAIL.Where(line => line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE >= BeginDate && line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE <= EndDate).Join(e.PRODUCT_GROUP.Where(group => group.PRG_ID_NAME == productGroupName), line => line.PRODUCT.PRO_ID_GROUP, group => (int?)group.PRG_ID, (line, group) => line).GroupBy(line => line.ORDER_HEADER.TASK.VISIT.VIS_ID_USR).Select(g => new { UserId = g.Key, Quantity = g.Sum(line => line.ORP_QUANTITY) }).ToDictionary(g => g.UserId, g => g.Quantity);
+        }
+
         private static void AddAvgVisitPerDay(List<LORVARENReportModel> list)
         {
             foreach (var item in list)

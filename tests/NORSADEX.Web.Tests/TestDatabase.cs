@@ -3,6 +3,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security.Principal;
+using System.Web;
 using System.Web.Hosting;
 using NORSADEX.Web.Models;
 using NUnit.Framework;
@@ -53,6 +55,7 @@ namespace NORSADEX.Web.Tests
         [TearDown]
         public void DeleteDatabase()
         {
+            HttpContext.Current = null;
             Db.Dispose();
             Directory.Delete(folder, true);
         }
@@ -70,6 +73,16 @@ namespace NORSADEX.Web.Tests
             set(row);
             Db.AddObject(typeof(T).Name, row);
             return row;
+        }
+
+        /// <summary>
+        /// Makes a request of the user with this name the current one, as forms authentication does.
+        /// </summary>
+        protected static HttpContext SignIn(string userName)
+        {
+            HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter()));
+            HttpContext.Current.User = new GenericPrincipal(new GenericIdentity(userName), new string[0]);
+            return HttpContext.Current;
         }
     }
 }
