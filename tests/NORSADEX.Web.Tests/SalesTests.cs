@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Web.Mvc;
+using NORSADEX.Web.Controllers;
 using NORSADEX.Web.Models;
 using NORSADEX.Web.Models.Custom;
 using NUnit.Framework;
@@ -146,6 +148,32 @@ namespace NORSADEX.Web.Tests
             Assert.AreEqual(new[] { 1, 2 }, report.Select(r => r.SalesRepId));
             Assert.AreEqual(new object[] { "Jan", 3, 2, 1, 1.5m, 2, 66, 15, 3 }, Figures(report[0]));
             Assert.AreEqual(new object[] { "Ewa", 1, 1, 0, 1m, 1, 100, 20, 0 }, Figures(report[1]));
+        }
+
+        [Test]
+        public void VisitPageOfTheChosenRepOrOfTheSignedInUser()
+        {
+            SignIn("ewa");
+
+            var chosen = (VisitRealizationViewModel)((ViewResult)new VisitRealizationController().Index(1, BeginDate)).Model;
+            Assert.AreEqual(new object[] { 1, BeginDate, 2, 2 }, new object[] { chosen.SelectedSR, chosen.SelectedDate, chosen.VisitList.Count, chosen.SalesReps.Count });
+            var own = (VisitRealizationViewModel)((ViewResult)new VisitRealizationController().Index(null, BeginDate)).Model;
+            Assert.AreEqual(new[] { "04-03-2024 10:00" }, own.VisitList.Select(v => v.VisitDate));
+        }
+
+        [Test]
+        public void SummaryAndReportPagesCountTheLastDayWhole()
+        {
+            SignIn("ewa");
+
+            var summary = (VisitRealizationSummaryViewModel)((ViewResult)new VisitRealizationController().Summary(1, BeginDate, EndDate.Date)).Model;
+            Assert.AreEqual(150m, summary.VisitRealizationSummary.OrderSummary.Single().ValueNet);
+            Assert.AreEqual(100m, summary.VisitRealizationSummary.PaymentSummary.Single().Value);
+            var own = (VisitRealizationSummaryViewModel)((ViewResult)new VisitRealizationController().Summary(null, BeginDate, EndDate.Date)).Model;
+            Assert.AreEqual(70m, own.VisitRealizationSummary.OrderSummary.Single().ValueNet);
+
+            var report = (LORVARENReportViewModel)((ViewResult)new LORVARENReportController().Index(BeginDate, EndDate.Date)).Model;
+            Assert.AreEqual(new object[] { BeginDate, EndDate.Date, 3, 15 }, new object[] { report.DateFrom, report.DateTo, report.Report.Single(r => r.SalesRepId == 1).NumberOfVisits, report.Report.Single(r => r.SalesRepId == 1).NumberOfSellingBoxCigarets });
         }
 
         static object[] Figures(LORVARENReportModel row)

@@ -1,0 +1,1 @@
+<%@ Application Inherits="NORSADEX.Web.MvcApplication" Language="C#" %>
