@@ -144,37 +144,32 @@ namespace NORSADEX.Web.Models.Custom
 
         private static void AddNumberofSelledCigarets(List<LORVARENReportModel> list, DateTime BeginDate, DateTime EndDate)
         {
-            foreach (var item in GetSoldQuantities("Papierosy", BeginDate, EndDate))
-            {
-                var reportModel = list.Where(i => i.SalesRepId == item.Key).FirstOrDefault();
-                if (reportModel != null)
-                {
-                    reportModel.NumberOfSellingBoxCigarets = item.Value;
-                }
-            }
+            AddSoldQuantities(list, "Papierosy", BeginDate, EndDate, (reportModel, quantity) => reportModel.NumberOfSellingBoxCigarets = quantity);
         }
 
         private static void AddNumberOfSellingBoxTobacco(List<LORVARENReportModel> list, DateTime BeginDate, DateTime EndDate)
         {
-            foreach (var item in GetSoldQuantities("Tytoń", BeginDate, EndDate))
-            {
-                var reportModel = list.Where(i => i.SalesRepId == item.Key).FirstOrDefault();
-                if (reportModel != null)
-                {
-                    reportModel.NumberOfSellingBoxTobacco = item.Value;
-                }
-            }
+            AddSoldQuantities(list, "Tytoń", BeginDate, EndDate, (reportModel, quantity) => reportModel.NumberOfSellingBoxTobacco = quantity);
         }
 
         /// <summary>
         /// Per rep, the quantity of the order lines of the visits in the range whose product is in
-        /// the product group of that name.
+        /// the product group of that name, given to the rep's row by set.
         /// </summary>
-        private static Dictionary<int, int> GetSoldQuantities(string productGroupName, DateTime BeginDate, DateTime EndDate)
+        private static void AddSoldQuantities(List<LORVARENReportModel> list, string productGroupName, DateTime BeginDate, DateTime EndDate, Action<LORVARENReportModel, int> set)
         {
             privazo_Entities e = new privazo_Entities();
 
-            return e.ORDER_DETAIL.Where(line => line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE >= BeginDate && line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE <= EndDate).Join(e.PRODUCT_GROUP.Where(group => group.PRG_ID_NAME == productGroupName), line => line.PRODUCT.PRO_ID_GROUP, group => (int?)group.PRG_ID, (line, group) => line).GroupBy(line => line.ORDER_HEADER.TASK.VISIT.VIS_ID_USR).Select(g => new { UserId = g.Key, Quantity = g.Sum(line => line.ORP_QUANTITY) }).ToDictionary(g => g.UserId, g => g.Quantity);
+            var quantities = e.ORDER_DETAIL.Where(line => line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE >= BeginDate && line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE <= EndDate).Join(e.PRODUCT_GROUP.Where(group => group.PRG_ID_NAME == productGroupName), line => line.PRODUCT.PRO_ID_GROUP, group => (int?)group.PRG_ID, (line, group) => line).GroupBy(line => line.ORDER_HEADER.TASK.VISIT.VIS_ID_USR).Select(g => new { UserId = g.Key, Quantity = g.Sum(line => line.ORP_QUANTITY) });
+
+            foreach (var item in quantities)
+            {
+                var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
+                if (reportModel != null)
+                {
+                    set(reportModel, item.Quantity);
+                }
+            }
         }
 
         private static void AddAvgVisitPerDay(List<LORVARENReportModel> list)
