@@ -96,14 +96,14 @@ namespace NORSADEX.Web.Models {
         /// to the overload taking that id.
         /// </summary>
         public static List<CustomerModel> GetActiveCustomers() {
-            privazo_Entities e = new privazo_Entities();
+            using (privazo_Entities e = new privazo_Entities()) {
+                // If no APPUSER row has the current login, FirstOrDefault yields the default id and
+                // the lookup below runs with that value.
+                var userId = e.APPUSER.Where(user => user.USR_LOGIN == WebSecurity.CurrentUserName).Select(user => user.USR_ID).FirstOrDefault();
 
-            // If no APPUSER row has the current login, FirstOrDefault yields the default id and
-            // the lookup below runs with that value.
-            var userId = e.APPUSER.Where(user => user.USR_LOGIN == WebSecurity.CurrentUserName).Select(user => user.USR_ID).FirstOrDefault();
 
-
-            return GetActiveCustomers(userId);
+                return GetActiveCustomers(userId);
+            }
         }
 
         /// <summary>
@@ -111,20 +111,21 @@ namespace NORSADEX.Web.Models {
         /// which the LORVAREN report counts them, ordered by short name.
         /// </summary>
         public static List<CustomerModel> GetActiveCustomers(int userId) {
-            privazo_Entities e = new privazo_Entities();
+            using (privazo_Entities e = new privazo_Entities()) {
+                var customers = e.CUSTOMER_USER.Where(customer_user => customer_user.CUU_ID_USR == userId).Select(customer_user => customer_user.CUSTOMER).Where(customer => customer.CUS_ACTIVE == 1).OrderBy(customer => customer.CUS_SHORT_NAME).ToList();
 
-            var customers = e.CUSTOMER_USER.Where(customer_user => customer_user.CUU_ID_USR == userId).Select(customer_user => customer_user.CUSTOMER).Where(customer => customer.CUS_ACTIVE == 1).OrderBy(customer => customer.CUS_SHORT_NAME).ToList();
-
-            return customers.Select(GetCustomerModel).ToList();
+                return customers.Select(GetCustomerModel).ToList();
+            }
         }
 
         /// <summary>
         /// The customer with this GUID; null when no customer has it.
         /// </summary>
         public static CustomerModel GetCustomer(Guid id) {
-            privazo_Entities e = new privazo_Entities();
-            var customer = e.CUSTOMER.Where(c => c.CUS_GUID == id).FirstOrDefault();
-            return customer == null ? null : GetCustomerModel(customer);
+            using (privazo_Entities e = new privazo_Entities()) {
+                var customer = e.CUSTOMER.Where(c => c.CUS_GUID == id).FirstOrDefault();
+                return customer == null ? null : GetCustomerModel(customer);
+            }
         }
 
         /// <summary>

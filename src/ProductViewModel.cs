@@ -9,33 +9,35 @@ namespace NORSADEX.Web.Models
         public static List<ProductModel> GetActiveProducts()
         {
             List<ProductModel> productModelList = new List<ProductModel>();
-            privazo_Entities db = new privazo_Entities();
-            // Only rows whose PRO_ACTIVE is exactly 1 are returned, although the Active flag below
-            // treats any nonzero value as active.
-            IQueryable<PRODUCT> productQuery = db.PRODUCT.Where(products => products.PRO_ACTIVE == 1);
-            foreach (PRODUCT product in productQuery)
+            using (privazo_Entities db = new privazo_Entities())
             {
-                // Each 0/1 flag column maps 0 to false and any other value to true.
-                productModelList.Add(new ProductModel()
-                {                        
-                    Id = product.PRO_ID,
-                    ListName = product.PRO_LIST_NAME,
-                    Name = product.PRO_NAME,
-                    PriceNet = product.PRO_LIST_PRICE_NET,
-                    PriceGross = product.PRO_LIST_PRICE_GROSS,
-                    BaseUnit = product.PRO_BASE_UNIT,
-                    TransactionUnit = product.PRO_TRANSACTION_UNIT,
-                    TransactionRatio = product.PRO_TRANSATION_RATIO,
-                    TapIncerement = product.PRO_TAP_INCREMENT_TRANS_UNIT,
-                    ReportUnit = product.PRO_REPORT_UNIT,
-                    ReportRatio = product.PRO_REPORT_RATIO.ToString(),
-                    Ordered = product.PRO_ORDERED == 0 ? false : true,
-                    Own = product.PRO_OWN == 0 ? false : true,
-                    Active = product.PRO_ACTIVE == 0 ? false : true
-                });                
+                // Only rows whose PRO_ACTIVE is exactly 1 are returned, although the Active flag below
+                // treats any nonzero value as active.
+                IQueryable<PRODUCT> productQuery = db.PRODUCT.Where(products => products.PRO_ACTIVE == 1);
+                foreach (PRODUCT product in productQuery)
+                {
+                    // Each 0/1 flag column maps 0 to false and any other value to true.
+                    productModelList.Add(new ProductModel()
+                    {                        
+                        Id = product.PRO_ID,
+                        ListName = product.PRO_LIST_NAME,
+                        Name = product.PRO_NAME,
+                        PriceNet = product.PRO_LIST_PRICE_NET,
+                        PriceGross = product.PRO_LIST_PRICE_GROSS,
+                        BaseUnit = product.PRO_BASE_UNIT,
+                        TransactionUnit = product.PRO_TRANSACTION_UNIT,
+                        TransactionRatio = product.PRO_TRANSATION_RATIO,
+                        TapIncerement = product.PRO_TAP_INCREMENT_TRANS_UNIT,
+                        ReportUnit = product.PRO_REPORT_UNIT,
+                        ReportRatio = product.PRO_REPORT_RATIO.ToString(),
+                        Ordered = product.PRO_ORDERED == 0 ? false : true,
+                        Own = product.PRO_OWN == 0 ? false : true,
+                        Active = product.PRO_ACTIVE == 0 ? false : true
+                    });                
+                }
+                // Returns an empty list, never null, when no product is active.
+                return productModelList;
             }
-            // Returns an empty list, never null, when no product is active.
-            return productModelList;
         }
 
 
@@ -44,31 +46,33 @@ namespace NORSADEX.Web.Models
         /// </summary>
         public static ProductModel GetProduct(int id)
         {
-            privazo_Entities db = new privazo_Entities();
-            IQueryable<PRODUCT> productQuery = db.PRODUCT.Where(products => products.PRO_ID == id);
-            // If several rows share the id, only the first is used; with none it yields null.
-            PRODUCT product = productQuery.FirstOrDefault();
-            if (product != null)
+            using (privazo_Entities db = new privazo_Entities())
             {
-                return new ProductModel()
+                IQueryable<PRODUCT> productQuery = db.PRODUCT.Where(products => products.PRO_ID == id);
+                // If several rows share the id, only the first is used; with none it yields null.
+                PRODUCT product = productQuery.FirstOrDefault();
+                if (product != null)
                 {
-                    Id = product.PRO_ID,
-                    ListName = product.PRO_LIST_NAME,
-                    Name = product.PRO_NAME,
-                    PriceNet = product.PRO_LIST_PRICE_NET,
-                    PriceGross = product.PRO_LIST_PRICE_GROSS,
-                    BaseUnit = product.PRO_BASE_UNIT,
-                    TransactionUnit = product.PRO_TRANSACTION_UNIT,
-                    TransactionRatio = product.PRO_TRANSATION_RATIO,
-                    TapIncerement = product.PRO_TAP_INCREMENT_TRANS_UNIT,
-                    ReportUnit = product.PRO_REPORT_UNIT,
-                    ReportRatio = product.PRO_REPORT_RATIO.ToString(),
-                    Ordered = product.PRO_ORDERED == 0 ? false : true,
-                    Own = product.PRO_OWN == 0 ? false : true,
-                    Active = product.PRO_ACTIVE == 0 ? false : true
-                };
+                    return new ProductModel()
+                    {
+                        Id = product.PRO_ID,
+                        ListName = product.PRO_LIST_NAME,
+                        Name = product.PRO_NAME,
+                        PriceNet = product.PRO_LIST_PRICE_NET,
+                        PriceGross = product.PRO_LIST_PRICE_GROSS,
+                        BaseUnit = product.PRO_BASE_UNIT,
+                        TransactionUnit = product.PRO_TRANSACTION_UNIT,
+                        TransactionRatio = product.PRO_TRANSATION_RATIO,
+                        TapIncerement = product.PRO_TAP_INCREMENT_TRANS_UNIT,
+                        ReportUnit = product.PRO_REPORT_UNIT,
+                        ReportRatio = product.PRO_REPORT_RATIO.ToString(),
+                        Ordered = product.PRO_ORDERED == 0 ? false : true,
+                        Own = product.PRO_OWN == 0 ? false : true,
+                        Active = product.PRO_ACTIVE == 0 ? false : true
+                    };
+                }
+                return null;
             }
-            return null;
         }
     }
 }

@@ -15,29 +15,33 @@ namespace NORSADEX.Web.Models
         /// </summary>
         public static List<SalesRep> GetSalesReps() {
 
-            privazo_Entities db = new privazo_Entities();
-            // The projection keeps the query to the two columns needed; the rows are read from the
-            // database only when the loop enumerates them.
-            var Users = db.APPUSER.Where(sr => sr.USR_TYPE == 2).OrderBy(sr => sr.USR_NAME).Select(sr => new { sr.USR_ID, sr.USR_NAME });
-            
-            var salesReps = new List<SalesRep>();
-            foreach (var user in Users)
+            using (privazo_Entities db = new privazo_Entities())
             {
-                salesReps.Add(new SalesRep { Name = user.USR_NAME, Id = user.USR_ID });
-            }
+                // The projection keeps the query to the two columns needed; the rows are read from the
+                // database only when the loop enumerates them.
+                var Users = db.APPUSER.Where(sr => sr.USR_TYPE == 2).OrderBy(sr => sr.USR_NAME).Select(sr => new { sr.USR_ID, sr.USR_NAME });
             
-            return salesReps;
+                var salesReps = new List<SalesRep>();
+                foreach (var user in Users)
+                {
+                    salesReps.Add(new SalesRep { Name = user.USR_NAME, Id = user.USR_ID });
+                }
+            
+                return salesReps;
+            }
         }
         /// <summary>
         /// Loads visits for the logged-in user only; the rep is taken from the current login, never
         /// from a parameter.
         /// </summary>
         public static List<VisitRealization> GetVisits(DateTime VisitDate) {
-             privazo_Entities db = new privazo_Entities();
-             // If no APPUSER row has the current login, FirstOrDefault yields the default ID, and
-             // that value is passed on rather than stopping here.
-             var selectedSR = db.APPUSER.Where(user => user.USR_LOGIN == WebSecurity.CurrentUserName).Select(user => user.USR_ID).FirstOrDefault();
-             return GetVisits(selectedSR, VisitDate);
+             using (privazo_Entities db = new privazo_Entities())
+             {
+                 // If no APPUSER row has the current login, FirstOrDefault yields the default ID, and
+                 // that value is passed on rather than stopping here.
+                 var selectedSR = db.APPUSER.Where(user => user.USR_LOGIN == WebSecurity.CurrentUserName).Select(user => user.USR_ID).FirstOrDefault();
+                 return GetVisits(selectedSR, VisitDate);
+             }
         }
     }
     
@@ -111,11 +115,12 @@ namespace NORSADEX.Web.Models
         /// falls through with the default ID as for GetVisits.
         /// </summary>
         public static VisitRealizationSummary GetSummary(DateTime BeginDate, DateTime EndDate) {
-            privazo_Entities db = new privazo_Entities();
-            var selectedSR = db.APPUSER.Where(user => user.USR_LOGIN == WebSecurity.CurrentUserName).Select(user => user.USR_ID).FirstOrDefault();
+            using (privazo_Entities db = new privazo_Entities())
+            {
+                var selectedSR = db.APPUSER.Where(user => user.USR_LOGIN == WebSecurity.CurrentUserName).Select(user => user.USR_ID).FirstOrDefault();
 
-            return GetSummary(selectedSR, BeginDate, EndDate);
-
+                return GetSummary(selectedSR, BeginDate, EndDate);
+            }
         }
     }
 }

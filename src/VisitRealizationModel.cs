@@ -75,28 +75,30 @@ namespace NORSADEX.Web.Models
         /// </summary>
         public static List<VisitRealization> GetVisits(int salesRepId, DateTime visitDate)
         {
-            privazo_Entities db = new privazo_Entities();
-            DateTime dayBegin = visitDate.Date;
-            DateTime dayEnd = dayBegin.AddDays(1);
-            var visits = db.VISIT.Where(visit => visit.VIS_ID_USR == salesRepId && visit.VIS_BEGIN_DATE >= dayBegin && visit.VIS_BEGIN_DATE < dayEnd).OrderBy(visit => visit.VIS_BEGIN_DATE).ToList();
-
-            var visitList = new List<VisitRealization>();
-            foreach (var visit in visits)
+            using (privazo_Entities db = new privazo_Entities())
             {
-                var customer = CustomerViewModel.GetCustomerModel(visit.CUSTOMER);
-                visitList.Add(new VisitRealization
+                DateTime dayBegin = visitDate.Date;
+                DateTime dayEnd = dayBegin.AddDays(1);
+                var visits = db.VISIT.Where(visit => visit.VIS_ID_USR == salesRepId && visit.VIS_BEGIN_DATE >= dayBegin && visit.VIS_BEGIN_DATE < dayEnd).OrderBy(visit => visit.VIS_BEGIN_DATE).ToList();
+
+                var visitList = new List<VisitRealization>();
+                foreach (var visit in visits)
                 {
-                    VisitDate = visit.VIS_BEGIN_DATE.ToString("dd-MM-yyyy HH:mm"),
-                    CustomerName = customer.ShortName,
-                    CustomerCity = customer.City,
-                    CustomerPostalCode = customer.PostalCode,
-                    CustomerStreet = customer.Street,
-                    VisitName = visit.VISIT_DEFINITION.VID_NAME,
-                    Tasks = visit.TASK.OrderBy(task => task.TAS_BEGIN_DATE).Select(task => new TaskModel { TaskGuid = task.TAS_GUID, Type = task.TASK_DEFINITION.TAD_TYPE, Name = task.TASK_DEFINITION.TAD_NAME, HasPhoto = task.TASK_PHOTO.Any() }).ToList(),
-                    PhotoUrl = customer.PhotoUrl
-                });
+                    var customer = CustomerViewModel.GetCustomerModel(visit.CUSTOMER);
+                    visitList.Add(new VisitRealization
+                    {
+                        VisitDate = visit.VIS_BEGIN_DATE.ToString("dd-MM-yyyy HH:mm"),
+                        CustomerName = customer.ShortName,
+                        CustomerCity = customer.City,
+                        CustomerPostalCode = customer.PostalCode,
+                        CustomerStreet = customer.Street,
+                        VisitName = visit.VISIT_DEFINITION.VID_NAME,
+                        Tasks = visit.TASK.OrderBy(task => task.TAS_BEGIN_DATE).Select(task => new TaskModel { TaskGuid = task.TAS_GUID, Type = task.TASK_DEFINITION.TAD_TYPE, Name = task.TASK_DEFINITION.TAD_NAME, HasPhoto = task.TASK_PHOTO.Any() }).ToList(),
+                        PhotoUrl = customer.PhotoUrl
+                    });
+                }
+                return visitList;
             }
-            return visitList;
         }
     }
 
@@ -108,21 +110,23 @@ namespace NORSADEX.Web.Models
         /// </summary>
         public static VisitRealizationSummary GetSummary(int salesRepId, DateTime BeginDate, DateTime EndDate)
         {
-            privazo_Entities db = new privazo_Entities();
-            var summary = new VisitRealizationSummary();
-
-            var orders = db.ORDER_HEADER.Where(order => order.TASK.VISIT.VIS_ID_USR == salesRepId && order.TASK.VISIT.VIS_BEGIN_DATE >= BeginDate && order.TASK.VISIT.VIS_BEGIN_DATE <= EndDate).GroupBy(order => new { order.TASK.TASK_DEFINITION.TAD_ID, order.TASK.TASK_DEFINITION.TAD_NAME }).Select(g => new { g.Key.TAD_ID, g.Key.TAD_NAME, NumberOfOrders = g.Count(), ValueNet = g.Sum(order => order.ORD_TOTAL_NET) }).OrderBy(g => g.TAD_NAME).ToList();
-            foreach (var order in orders)
+            using (privazo_Entities db = new privazo_Entities())
             {
-                summary.OrderSummary.Add(new VisitRealizationOrderSummary { TaskName = order.TAD_NAME, TaskDefinitionId = order.TAD_ID.ToString(), NumberOfOrders = order.NumberOfOrders, ValueNet = order.ValueNet });
-            }
+                var summary = new VisitRealizationSummary();
 
-            var payments = db.PAYMENT.Where(payment => payment.PAY_ID_USR == salesRepId && payment.PAY_CREATE_DATE >= BeginDate && payment.PAY_CREATE_DATE <= EndDate).Select(payment => payment.PAY_AMOUNT).ToList();
-            if (payments.Count > 0)
-            {
-                summary.PaymentSummary.Add(new VisitRealizationPaymentSummary { NumberOfPayments = payments.Count, Value = payments.Sum() });
+                var orders = db.ORDER_HEADER.Where(order => order.TASK.VISIT.VIS_ID_USR == salesRepId && order.TASK.VISIT.VIS_BEGIN_DATE >= BeginDate && order.TASK.VISIT.VIS_BEGIN_DATE <= EndDate).GroupBy(order => new { order.TASK.TASK_DEFINITION.TAD_ID, order.TASK.TASK_DEFINITION.TAD_NAME }).Select(g => new { g.Key.TAD_ID, g.Key.TAD_NAME, NumberOfOrders = g.Count(), ValueNet = g.Sum(order => order.ORD_TOTAL_NET) }).OrderBy(g => g.TAD_NAME).ToList();
+                foreach (var order in orders)
+                {
+                    summary.OrderSummary.Add(new VisitRealizationOrderSummary { TaskName = order.TAD_NAME, TaskDefinitionId = order.TAD_ID.ToString(), NumberOfOrders = order.NumberOfOrders, ValueNet = order.ValueNet });
+                }
+
+                var payments = db.PAYMENT.Where(payment => payment.PAY_ID_USR == salesRepId && payment.PAY_CREATE_DATE >= BeginDate && payment.PAY_CREATE_DATE <= EndDate).Select(payment => payment.PAY_AMOUNT).ToList();
+                if (payments.Count > 0)
+                {
+                    summary.PaymentSummary.Add(new VisitRealizationPaymentSummary { NumberOfPayments = payments.Count, Value = payments.Sum() });
+                }
+                return summary;
             }
-            return summary;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace NORSADEX.Web.Controllers
             var model = new LORVARENReportViewModel();
             model.DateFrom = (DateFrom ?? DateTime.Today).Date;
             model.DateTo = (DateTo ?? DateTime.Today).Date;
-            model.Report = LORVARENReportViewModel.GetReport(model.DateFrom, model.DateTo.AddDays(1).AddTicks(-1));
+            model.Report = LORVARENReportViewModel.GetReport(model.DateFrom, model.DateTo);
             return View(model);
         }
     }

@@ -24,60 +24,64 @@ namespace NORSADEX.Web.Models.Custom
         /// </summary>
         public static List<LORVARENReportModel> GetReport(DateTime BeginDate, DateTime EndDate)
         {
-            privazo_Entities e = new privazo_Entities();
-
-            var report = new List<LORVARENReportModel>();
-
-            var users = e.APPUSER.Where(user => user.USR_TYPE == 2).Select(user => new { user.USR_ID, user.USR_NAME}).ToDictionary(user => user.USR_ID, user => user.USR_NAME);
-
-            foreach (var key in users)
+            using (privazo_Entities e = new privazo_Entities())
             {
-                report.Add(new LORVARENReportModel() { SalesRepId = key.Key, SalesRepName = key.Value });
+                var report = new List<LORVARENReportModel>();
+
+                // The last day counts whole: a date picked without a time is midnight of that day.
+                EndDate = EndDate.Date.AddDays(1).AddTicks(-1);
+
+                var users = e.APPUSER.Where(user => user.USR_TYPE == 2).Select(user => new { user.USR_ID, user.USR_NAME}).ToDictionary(user => user.USR_ID, user => user.USR_NAME);
+
+                foreach (var key in users)
+                {
+                    report.Add(new LORVARENReportModel() { SalesRepId = key.Key, SalesRepName = key.Value });
+                }
+
+                // Order matters: the averages read working days, visits and sales visits, so those
+                // must be filled before each average is computed.
+                AddWorkingDays(report, BeginDate, EndDate);
+
+                AddNumberOfVisits(report, BeginDate, EndDate);
+
+                AddNumberOfCustomers(report);
+
+                AddAvgVisitPerDay(report);
+
+                AddNumberOfEffectiveVisits(report, BeginDate, EndDate);
+
+                // Runs after the sales visit count so the percentage uses the filled value.
+                AddAvgSelingPerDay(report);
+
+                AddNumberofSelledCigarets(report, BeginDate, EndDate);
+
+                AddNumberOfSellingBoxTobacco(report, BeginDate, EndDate);
+
+                return report;
             }
-
-            // Order matters: the averages read working days, visits and sales visits, so those
-            // must be filled before each average is computed.
-            AddWorkingDays(report, BeginDate, EndDate);
-
-            AddNumberOfVisits(report, BeginDate, EndDate);
-
-            AddNumberOfCustomers(report);
-
-            AddAvgVisitPerDay(report);
-
-            AddNumberOfEffectiveVisits(report, BeginDate, EndDate);
-
-            // Runs after the sales visit count so the percentage uses the filled value.
-            AddAvgSelingPerDay(report);
-
-            AddNumberofSelledCigarets(report, BeginDate, EndDate);
-
-            AddNumberOfSellingBoxTobacco(report, BeginDate, EndDate);
-
-            return report;
         }
 
         private static void AddWorkingDays(List<LORVARENReportModel> list, DateTime BeginDate, DateTime EndDate)
         {
-            privazo_Entities e = new privazo_Entities();
-
-            // Both bounds are inclusive and compare full date-times, so an EndDate at midnight
-            // leaves out visits later that day.
-            var visitGroups = (e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate)).GroupBy(visits => visits.VIS_ID_USR).Select(g => g));
-
-            foreach (var visit in visitGroups)
+            using (privazo_Entities e = new privazo_Entities())
             {
-                // Visits are grouped by calendar date, so several visits on one day count as one
-                // working day.
-                var allDates = visit.GroupBy(t => t.VIS_BEGIN_DATE.Date);
+                // Both bounds are inclusive; GetReport has moved EndDate to the last tick of its day.
+                var visitGroups = (e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate)).GroupBy(visits => visits.VIS_ID_USR).Select(g => g));
 
-                // Visit groups whose user is not in the report, such as users of another type, are
-                // skipped.
-                var reportModel = list.Where(i => i.SalesRepId == visit.Key).FirstOrDefault();
-
-                if (reportModel != null)
+                foreach (var visit in visitGroups)
                 {
-                    reportModel.NumberOfWorkingDays = allDates.Count();
+                    // Visits are grouped by calendar date, so several visits on one day count as one
+                    // working day.
+                    var allDates = visit.GroupBy(t => t.VIS_BEGIN_DATE.Date);
+
+                    // Visit groups whose user is not in the report, such as users of another type, are
+                    // skipped.
+                    var reportModel = list.Where(i => i.SalesRepId == visit.Key).FirstOrDefault();
+
+                    if (reportModel != null)
+                    {
+                        reportModel.NumberOfWorkingDays = allDates.Count();
+                    }
                 }
             }
         }
@@ -88,37 +92,40 @@ namespace NORSADEX.Web.Models.Custom
         private static void AddNumberOfVisits(List<LORVARENReportModel> list, DateTime BeginDate, DateTime EndDate)
         {
             //Wizyty ogółem
-            privazo_Entities e = new privazo_Entities();
-
-            // Uses the same inclusive date filter as the working-day count, so each rep with
-            // visits also has at least one working day.
-            var visitCounts = e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate)).GroupBy(visits => visits.VIS_ID_USR).Select(g => new { UserId = g.Key, NumberOfVisits = g.Count() });
-
-            foreach (var item in visitCounts)
+            using (privazo_Entities e = new privazo_Entities())
             {
-                var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
-                if (reportModel != null)
+                // Uses the same inclusive date filter as the working-day count, so each rep with
+                // visits also has at least one working day.
+                var visitCounts = e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate)).GroupBy(visits => visits.VIS_ID_USR).Select(g => new { UserId = g.Key, NumberOfVisits = g.Count() });
+
+                foreach (var item in visitCounts)
                 {
-                    reportModel.NumberOfVisits = item.NumberOfVisits;
+                    var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
+                    if (reportModel != null)
+                    {
+                        reportModel.NumberOfVisits = item.NumberOfVisits;
+                    }
                 }
             }
         }
 
         private static void AddNumberOfCustomers(List<LORVARENReportModel> list)
         {
-            privazo_Entities e = new privazo_Entities();
-            // Counts active customers assigned to each user through CUSTOMER_USER, over all time;
-            // no date range applies.
-            var visit = e.CUSTOMER.Join(e.CUSTOMER_USER, customer => customer.CUS_GUID, customer_user => customer_user.CUU_GUID_CUS, (customer, customer_user) => new {customer = customer, customer_user = customer_user}).Where(customer => customer.customer.CUS_ACTIVE == 1).GroupBy(customer => customer.customer_user.CUU_ID_USR, customer_user => customer_user.customer_user).Select(g => new {UserId = g.Key, NumberOfCustomers = g.Count()});
-
-
-            foreach (var item in visit) 
+            using (privazo_Entities e = new privazo_Entities())
             {
-                var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
+                // Counts active customers assigned to each user through CUSTOMER_USER, over all time;
+                // no date range applies.
+                var visit = e.CUSTOMER.Join(e.CUSTOMER_USER, customer => customer.CUS_GUID, customer_user => customer_user.CUU_GUID_CUS, (customer, customer_user) => new {customer = customer, customer_user = customer_user}).Where(customer => customer.customer.CUS_ACTIVE == 1).GroupBy(customer => customer.customer_user.CUU_ID_USR, customer_user => customer_user.customer_user).Select(g => new {UserId = g.Key, NumberOfCustomers = g.Count()});
 
-                if (reportModel != null)
+
+                foreach (var item in visit) 
                 {
-                    reportModel.NumberOfCustomers = item.NumberOfCustomers;
+                    var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
+
+                    if (reportModel != null)
+                    {
+                        reportModel.NumberOfCustomers = item.NumberOfCustomers;
+                    }
                 }
             }
         }
@@ -128,16 +135,17 @@ namespace NORSADEX.Web.Models.Custom
         /// </summary>
         private static void AddNumberOfEffectiveVisits(List<LORVARENReportModel> list, DateTime BeginDate, DateTime EndDate)
         {
-            privazo_Entities e = new privazo_Entities();
-
-            var visitCounts = e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate) && visits.TASK.Any(task => task.ORDER_HEADER.Any())).GroupBy(visits => visits.VIS_ID_USR).Select(g => new { UserId = g.Key, NumberOfVisits = g.Count() });
-
-            foreach (var item in visitCounts)
+            using (privazo_Entities e = new privazo_Entities())
             {
-                var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
-                if (reportModel != null)
+                var visitCounts = e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate) && visits.TASK.Any(task => task.ORDER_HEADER.Any())).GroupBy(visits => visits.VIS_ID_USR).Select(g => new { UserId = g.Key, NumberOfVisits = g.Count() });
+
+                foreach (var item in visitCounts)
                 {
-                    reportModel.NumberofEfectiveVisits = item.NumberOfVisits;
+                    var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
+                    if (reportModel != null)
+                    {
+                        reportModel.NumberofEfectiveVisits = item.NumberOfVisits;
+                    }
                 }
             }
         }
@@ -158,16 +166,17 @@ namespace NORSADEX.Web.Models.Custom
         /// </summary>
         private static void AddSoldQuantities(List<LORVARENReportModel> list, string productGroupName, DateTime BeginDate, DateTime EndDate, Action<LORVARENReportModel, int> set)
         {
-            privazo_Entities e = new privazo_Entities();
-
-            var quantities = e.ORDER_DETAIL.Where(line => line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE >= BeginDate && line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE <= EndDate).Join(e.PRODUCT_GROUP.Where(group => group.PRG_ID_NAME == productGroupName), line => line.PRODUCT.PRO_ID_GROUP, group => (int?)group.PRG_ID, (line, group) => line).GroupBy(line => line.ORDER_HEADER.TASK.VISIT.VIS_ID_USR).Select(g => new { UserId = g.Key, Quantity = g.Sum(line => line.ORP_QUANTITY) });
-
-            foreach (var item in quantities)
+            using (privazo_Entities e = new privazo_Entities())
             {
-                var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
-                if (reportModel != null)
+                var quantities = e.ORDER_DETAIL.Where(line => line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE >= BeginDate && line.ORDER_HEADER.TASK.VISIT.VIS_BEGIN_DATE <= EndDate).Join(e.PRODUCT_GROUP.Where(group => group.PRG_ID_NAME == productGroupName), line => line.PRODUCT.PRO_ID_GROUP, group => (int?)group.PRG_ID, (line, group) => line).GroupBy(line => line.ORDER_HEADER.TASK.VISIT.VIS_ID_USR).Select(g => new { UserId = g.Key, Quantity = g.Sum(line => line.ORP_QUANTITY) });
+
+                foreach (var item in quantities)
                 {
-                    set(reportModel, item.Quantity);
+                    var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
+                    if (reportModel != null)
+                    {
+                        set(reportModel, item.Quantity);
+                    }
                 }
             }
         }

@@ -140,8 +140,9 @@ namespace NORSADEX.Web.Tests
         [Test]
         public void ReportHasARowOfEveryRepWithFiguresOfTheRange()
         {
-            var report = LORVARENReportViewModel.GetReport(BeginDate, EndDate).OrderBy(r => r.SalesRepId).ToList();
+            var report = LORVARENReportViewModel.GetReport(BeginDate, EndDate.Date).OrderBy(r => r.SalesRepId).ToList();
 
+            // The last day, given without a time, counts whole.
             // Jan: visits on 4 March at 9:00 and 12:00 and on 5 March at 23:30, orders on the first and
             // the last: 10 + 5 boxes of cigarettes and 3 of tobacco; 2 of 3 visits sell, 66 percent.
             // Ewa: one visit with an order of 20 boxes of cigarettes, and no customers of her own.
