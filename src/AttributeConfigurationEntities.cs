@@ -27,14 +27,14 @@ namespace NORSADEX.Web.Models
             // Properties are set one by one through their setters, so every partial
             // Changing/Changed hook fires during construction. A null name throws before the
             // object is returned.
-            ATTRIBUTE attRIBUTE = new ATTRIBUTE();
-            attRIBUTE.ATT_ID = aTT_ID;
-            attRIBUTE.ATT_ID_ORG = aTT_ID_ORG;
-            attRIBUTE.ATT_NAME = aTT_NAME;
-            attRIBUTE.ATT_TYPE = aTT_TYPE;
-            attRIBUTE.ATT_SORT = aTT_SORT;
-            attRIBUTE.ATT_ACTIVE = aTT_ACTIVE;
-            return attRIBUTE;
+            ATTRIBUTE aTTRIBUTE = new ATTRIBUTE();
+            aTTRIBUTE.ATT_ID = aTT_ID;
+            aTTRIBUTE.ATT_ID_ORG = aTT_ID_ORG;
+            aTTRIBUTE.ATT_NAME = aTT_NAME;
+            aTTRIBUTE.ATT_TYPE = aTT_TYPE;
+            aTTRIBUTE.ATT_SORT = aTT_SORT;
+            aTTRIBUTE.ATT_ACTIVE = aTT_ACTIVE;
+            return aTTRIBUTE;
         }
 
         /// <summary>
@@ -349,10 +349,10 @@ namespace NORSADEX.Web.Models
             // Both key parts are set here, and the factory takes no value arguments. A new row
             // starts with ATC_TEXT, ATC_NUM, ATC_DEC and ATC_DATE all null until the caller fills
             // the one that matches the attribute's type.
-            ATTRIBUTE_CUSTOMER attRIBUTE_CUSTOMER = new ATTRIBUTE_CUSTOMER();
-            attRIBUTE_CUSTOMER.ATC_ID_ATT = aTC_ID_ATT;
-            attRIBUTE_CUSTOMER.ATC_GUID_CUS = aTC_GUID_CUS;
-            return attRIBUTE_CUSTOMER;
+            ATTRIBUTE_CUSTOMER aTTRIBUTE_CUSTOMER = new ATTRIBUTE_CUSTOMER();
+            aTTRIBUTE_CUSTOMER.ATC_ID_ATT = aTC_ID_ATT;
+            aTTRIBUTE_CUSTOMER.ATC_GUID_CUS = aTC_GUID_CUS;
+            return aTTRIBUTE_CUSTOMER;
         }
 
         /// <summary>

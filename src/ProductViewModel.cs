@@ -13,8 +13,7 @@ namespace NORSADEX.Web.Models
             {
                 // Only rows whose PRO_ACTIVE is exactly 1 are returned, although the Active flag below
                 // treats any nonzero value as active.
-                IQueryable<PRODUCT> productQuery = db.PRODUCT.Where(products => products.PRO_ACTIVE == 1);
-                foreach (PRODUCT product in productQuery)
+                foreach (PRODUCT product in db.PRODUCT.Where(products => products.PRO_ACTIVE == 1))
                 {
                     // Each 0/1 flag column maps 0 to false and any other value to true.
                     productModelList.Add(new ProductModel()
@@ -30,9 +29,9 @@ namespace NORSADEX.Web.Models
                         TapIncerement = product.PRO_TAP_INCREMENT_TRANS_UNIT,
                         ReportUnit = product.PRO_REPORT_UNIT,
                         ReportRatio = product.PRO_REPORT_RATIO.ToString(),
-                        Ordered = product.PRO_ORDERED == 0 ? false : true,
-                        Own = product.PRO_OWN == 0 ? false : true,
-                        Active = product.PRO_ACTIVE == 0 ? false : true
+                        Ordered = product.PRO_ORDERED != 0,
+                        Own = product.PRO_OWN != 0,
+                        Active = product.PRO_ACTIVE != 0
                     });                
                 }
                 // Returns an empty list, never null, when no product is active.
@@ -48,9 +47,8 @@ namespace NORSADEX.Web.Models
         {
             using (privazo_Entities db = new privazo_Entities())
             {
-                IQueryable<PRODUCT> productQuery = db.PRODUCT.Where(products => products.PRO_ID == id);
                 // If several rows share the id, only the first is used; with none it yields null.
-                PRODUCT product = productQuery.FirstOrDefault();
+                PRODUCT product = db.PRODUCT.Where(products => products.PRO_ID == id).FirstOrDefault();
                 if (product != null)
                 {
                     return new ProductModel()
@@ -66,9 +64,9 @@ namespace NORSADEX.Web.Models
                         TapIncerement = product.PRO_TAP_INCREMENT_TRANS_UNIT,
                         ReportUnit = product.PRO_REPORT_UNIT,
                         ReportRatio = product.PRO_REPORT_RATIO.ToString(),
-                        Ordered = product.PRO_ORDERED == 0 ? false : true,
-                        Own = product.PRO_OWN == 0 ? false : true,
-                        Active = product.PRO_ACTIVE == 0 ? false : true
+                        Ordered = product.PRO_ORDERED != 0,
+                        Own = product.PRO_OWN != 0,
+                        Active = product.PRO_ACTIVE != 0
                     };
                 }
                 return null;

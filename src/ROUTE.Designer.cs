@@ -23,14 +23,14 @@ namespace NORSADEX.Web.Models
         /// <param name="rOD_CYCLE_LENGTH">Initial value of the ROD_CYCLE_LENGTH property.</param>
         public static ROUTE CreateROUTE(global::System.Guid rOD_GUID, global::System.Int32 rOD_ID_USR, global::System.DateTime rOD_DATE, global::System.DateTime rOD_CREATE_DATE, global::System.Int32 rOD_STATUS, global::System.Int32 rOD_CYCLE_LENGTH)
         {
-            ROUTE rROUTE = new ROUTE();
-            rROUTE.ROD_GUID = rOD_GUID;
-            rROUTE.ROD_ID_USR = rOD_ID_USR;
-            rROUTE.ROD_DATE = rOD_DATE;
-            rROUTE.ROD_CREATE_DATE = rOD_CREATE_DATE;
-            rROUTE.ROD_STATUS = rOD_STATUS;
-            rROUTE.ROD_CYCLE_LENGTH = rOD_CYCLE_LENGTH;
-            return rROUTE;
+            ROUTE rOUTE = new ROUTE();
+            rOUTE.ROD_GUID = rOD_GUID;
+            rOUTE.ROD_ID_USR = rOD_ID_USR;
+            rOUTE.ROD_DATE = rOD_DATE;
+            rOUTE.ROD_CREATE_DATE = rOD_CREATE_DATE;
+            rOUTE.ROD_STATUS = rOD_STATUS;
+            rOUTE.ROD_CYCLE_LENGTH = rOD_CYCLE_LENGTH;
+            return rOUTE;
         }
         #endregion
         #region Primitive Properties

@@ -19,10 +19,10 @@ namespace NORSADEX.Web.Models
             {
                 // The projection keeps the query to the two columns needed; the rows are read from the
                 // database only when the loop enumerates them.
-                var Users = db.APPUSER.Where(sr => sr.USR_TYPE == 2).OrderBy(sr => sr.USR_NAME).Select(sr => new { sr.USR_ID, sr.USR_NAME });
+                var users = db.APPUSER.Where(sr => sr.USR_TYPE == 2).OrderBy(sr => sr.USR_NAME).Select(sr => new { sr.USR_ID, sr.USR_NAME });
             
                 var salesReps = new List<SalesRep>();
-                foreach (var user in Users)
+                foreach (var user in users)
                 {
                     salesReps.Add(new SalesRep { Name = user.USR_NAME, Id = user.USR_ID });
                 }

@@ -33,9 +33,9 @@ namespace NORSADEX.Web.Models.Custom
 
                 var users = e.APPUSER.Where(user => user.USR_TYPE == 2).Select(user => new { user.USR_ID, user.USR_NAME}).ToDictionary(user => user.USR_ID, user => user.USR_NAME);
 
-                foreach (var key in users)
+                foreach (var user in users)
                 {
-                    report.Add(new LORVARENReportModel() { SalesRepId = key.Key, SalesRepName = key.Value });
+                    report.Add(new LORVARENReportModel() { SalesRepId = user.Key, SalesRepName = user.Value });
                 }
 
                 // Order matters: the averages read working days, visits and sales visits, so those
@@ -66,17 +66,17 @@ namespace NORSADEX.Web.Models.Custom
             using (privazo_Entities e = new privazo_Entities())
             {
                 // Both bounds are inclusive; GetReport has moved EndDate to the last tick of its day.
-                var visitGroups = (e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate)).GroupBy(visits => visits.VIS_ID_USR).Select(g => g));
+                var visitGroups = e.VISIT.Where(visits => (visits.VIS_BEGIN_DATE >= BeginDate && visits.VIS_BEGIN_DATE <= EndDate)).GroupBy(visits => visits.VIS_ID_USR);
 
-                foreach (var visit in visitGroups)
+                foreach (var visitGroup in visitGroups)
                 {
                     // Visits are grouped by calendar date, so several visits on one day count as one
                     // working day.
-                    var allDates = visit.GroupBy(t => t.VIS_BEGIN_DATE.Date);
+                    var allDates = visitGroup.GroupBy(t => t.VIS_BEGIN_DATE.Date);
 
                     // Visit groups whose user is not in the report, such as users of another type, are
                     // skipped.
-                    var reportModel = list.Where(i => i.SalesRepId == visit.Key).FirstOrDefault();
+                    var reportModel = list.Where(i => i.SalesRepId == visitGroup.Key).FirstOrDefault();
 
                     if (reportModel != null)
                     {
@@ -115,10 +115,10 @@ namespace NORSADEX.Web.Models.Custom
             {
                 // Counts active customers assigned to each user through CUSTOMER_USER, over all time;
                 // no date range applies.
-                var visit = e.CUSTOMER.Join(e.CUSTOMER_USER, customer => customer.CUS_GUID, customer_user => customer_user.CUU_GUID_CUS, (customer, customer_user) => new {customer = customer, customer_user = customer_user}).Where(customer => customer.customer.CUS_ACTIVE == 1).GroupBy(customer => customer.customer_user.CUU_ID_USR, customer_user => customer_user.customer_user).Select(g => new {UserId = g.Key, NumberOfCustomers = g.Count()});
+                var customerCounts = e.CUSTOMER.Join(e.CUSTOMER_USER, customer => customer.CUS_GUID, customer_user => customer_user.CUU_GUID_CUS, (customer, customer_user) => new {customer = customer, customer_user = customer_user}).Where(customer => customer.customer.CUS_ACTIVE == 1).GroupBy(customer => customer.customer_user.CUU_ID_USR, customer_user => customer_user.customer_user).Select(g => new {UserId = g.Key, NumberOfCustomers = g.Count()});
 
 
-                foreach (var item in visit) 
+                foreach (var item in customerCounts) 
                 {
                     var reportModel = list.Where(i => i.SalesRepId == item.UserId).FirstOrDefault();
 
